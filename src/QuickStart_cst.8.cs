@@ -1,0 +1,44 @@
+namespace _CodeSmith {
+    public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplate {
+        public partial class Entities : CodeSmith.QuickStart.EntityMasterCodeTemplate {
+            public partial class SwitchableObjectTemplate : CodeSmith.QuickStart.EntityCodeTemplate {
+                public partial class SqlStoredProcedures : CodeSmith.QuickStart.DataCodeTemplate {
+                    /// <summary>
+                    /// Forwards informational messages raised by the SQL connection, such as PRINT
+                    /// output and low-severity errors, to the trace output so they appear during
+                    /// generation without failing it.
+                    /// </summary>
+                    private void cn_InfoMessage(object sender, System.Data.SqlClient.SqlInfoMessageEventArgs ex) {
+                        System.Diagnostics.Trace.WriteLine(ex.Message);
+                    }
+                    /// <summary>
+                    /// Collects the names of procedures dropped while rendering, kept per template
+                    /// instance.
+                    /// </summary>
+                    private CodeSmith.CustomProperties.StringCollection _droppedProcedureNames = new CodeSmith.CustomProperties.StringCollection();
+                    private CodeSmith.CustomProperties.StringCollection _generatedProcedureNames = new CodeSmith.CustomProperties.StringCollection();
+                    public SqlStoredProcedures() {
+                    }
+                    [System.ComponentModel.Browsable(false)]
+                    public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo {
+                        get {
+                            // Returns a new info object on every access rather than caching one.
+                            return new QuickStart_cst.Entities.SwitchableObjectTemplate.SqlStoredProcedures.RuntimeCodeTemplateInfo();
+                        }
+                    }
+                    protected override void CreateChildControls() {
+                        CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                        // Rendering is delegated to __RenderMethod1; without adding this control
+                        // to Controls, the template would produce no output.
+                        renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
+                        base.Controls.Add((CodeSmith.Engine.Control)renderControl);
+                    }
+                    protected override void SetPropertyDefaults() {
+                    }
+                    protected override void SetUnknownDirectiveAttributes() {
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,400 @@
+#pragma warning disable 1591
+
+namespace _CodeSmith {
+    using System;
+    using System.IO;
+    using Microsoft.VisualBasic;
+    using CodeSmith.Engine;
+    using SchemaExplorer;
+    using CodeSmith.SchemaHelper;
+    using CodeSmith.QuickStart;
+
+public partial class QuickStart_cst : QuickStartCodeTemplate {
+
+public partial class NUnitTests : EntityMasterCodeTemplate {
+
+public partial class TestDynamicRootTemplate : TestCodeTemplate {
+
+public partial class TestDynamicRootGenerated : TestCodeTemplate {
+
+    /// <summary>
+    /// Renders one NUnit test region for inserting the business class, plus an asynchronous region
+    /// when IncludeSilverlightSupport is set. Output depends only on MainTemplateName,
+    /// BusinessClassName and IncludeSilverlightSupport.
+    /// </summary>
+    public class TestCslaObjectInsertTemplate : TestCodeTemplate {
+        
+        /// <summary>
+        /// Stays null until the host sets it, and a null name falls to the default branch of each
+        /// switch.
+        /// </summary>
+        private System.String _mainTemplateName;
+        
+        public TestCslaObjectInsertTemplate() {
+        }
+        
+        [System.ComponentModel.Browsable(false)]
+        public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo {
+            get {
+                // A new info object is built on every read, so callers should not rely on getting
+                // the same instance back.
+                return new RuntimeCodeTemplateInfo();
+            }
+        }
+        
+        /// <summary>
+        /// The name of the main template.
+        /// </summary>
+        [System.ComponentModel.Category("1. Main Template Name")]
+        [System.ComponentModel.Description("The name of the main template.")]
+        public System.String MainTemplateName {
+            get {
+                return this._mainTemplateName;
+            }
+            set {
+                this._mainTemplateName = value;
+                // Raising the change notification after the field is stored means listeners read
+                // the new value.
+                this.OnPropertyChanged("MainTemplateName");
+            }
+        }
+        
+        /// <summary>
+        /// The single delegate control is the only output path, so everything this template writes
+        /// comes from __RenderMethod1.
+        /// </summary>
+        protected override void CreateChildControls() {
+            CodeSmith.Engine.DelegateControl control1 = new CodeSmith.Engine.DelegateControl();
+            control1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+            this.Controls.Add(control1);
+        }
+        
+        protected override void SetPropertyDefaults() {
+        }
+        
+        protected override void SetUnknownDirectiveAttributes() {
+        }
+        
+        /// <summary>
+        /// Writes the synchronous region first and then the optional asynchronous one. The braces
+        /// and #region lines must stay paired, or the emitted test class will not compile.
+        /// </summary>
+        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
+            
+    writer.Write("        #region Synchronous Insert ");
+    
+    writer.Write(this.BusinessClassName);
+    
+    writer.Write(" Tests");
+    
+    writer.WriteLine();
+    
+    writer.WriteLine();
+    
+    writer.Write("        /// <summary>");
+    
+    writer.WriteLine();
+    
+    writer.Write("        /// Tests the ability to insert");
+    
+    writer.WriteLine();
+    
+    writer.Write("        /// </summary>");
+    
+    writer.WriteLine();
+    
+    writer.Write("        [Test]");
+    
+    writer.WriteLine();
+    
+    writer.Write("        public void Test");
+    
+    writer.Write(this.BusinessClassName);
+    
+    writer.Write("Insert()");
+    
+    writer.WriteLine();
+    
+    writer.Write("        {");
+    
+    writer.WriteLine();
+    
+                    	// Every listed main template name leaves the test body empty. Any other
+                    	// name, including null or a name differing only in case, gets a
+                    	// placeholder comment instead, because the string switch compares exactly.
+                    	switch (MainTemplateName) {
+                            case "TestDynamicRoot.Generated.cst":
+                            case "TestDynamicRootList.Generated.cst":
+                            case "TestEditableChild.Generated.cst":
+                            case "TestEditableChildList.Generated.cst":
+                            case "TestEditableRoot.Generated.cst":
+                            case "TestEditableRootList.Generated.cst":
+                            case "TestNameValueList.Generated.cst":
+                            case "TestReadOnlyChild.Generated.cst":
+                            case "TestReadOnlyChildList.Generated.cst":
+                            case "TestReadOnlyRoot.Generated.cst":
+                            case "TestReadOnlyRootList.Generated.cst":
+                            case "TestSwitchable.Generated.cst":
+            			break;
+            		default:
+            			
+            // This text lands inside the generated method body, so it has to stay a valid C#
+            // comment line.
+            writer.Write("            //Unable to determine type of INSERT test to generate.");
+            
+            writer.WriteLine();
+            
+            			break;
+            	}
+            	
+    writer.Write("        }");
+    
+    writer.WriteLine();
+    
+    writer.WriteLine();
+    
+    writer.Write("        #endregion");
+    
+    writer.WriteLine();
+    
+    writer.WriteLine();
+    
+    			// The asynchronous region is emitted only when IncludeSilverlightSupport is true.
+    			// Without it, the output ends after the synchronous #endregion.
+    			if(IncludeSilverlightSupport)
+            	{
+            	
+    // Writes eight spaces followed by a line break, so the separator line before the asynchronous
+    // region carries trailing whitespace.
+    writer.Write("        ");
+    
+    writer.WriteLine();
+    
+    writer.Write("        #region Asynchronous Insert ");
+    
+    writer.Write(this.BusinessClassName);
+    
+    writer.Write(" Tests");
+    
+    writer.WriteLine();
+    
+    writer.WriteLine();
+    
+    writer.Write("        /// <summary>");
+    
+    writer.WriteLine();
+    
+    writer.Write("        /// Tests the ability to insert");
+    
+    writer.WriteLine();
+    
+    writer.Write("        /// </summary>");
+    
+    writer.WriteLine();
+    
+    writer.Write("        [Test]");
+    
+    writer.WriteLine();
+    
+    writer.Write("        public void Test");
+    
+    writer.Write(this.BusinessClassName);
+    
+    // The trailing "A" keeps the asynchronous method name distinct from the synchronous one. For a
+    // class named Order this gives TestOrderInsertA next to TestOrderInsert, which avoids a
+    // duplicate member.
+    writer.Write("InsertA()");
+    
+    writer.WriteLine();
+    
+    writer.Write("        {");
+    
+    writer.WriteLine();
+    
+            			// This list must match the synchronous switch, so both regions treat every
+            			// main template alike.
+            			switch (MainTemplateName) {
+                            case "TestDynamicRoot.Generated.cst":
+                            case "TestDynamicRootList.Generated.cst":
+                            case "TestEditableChild.Generated.cst":
+                            case "TestEditableChildList.Generated.cst":
+                            case "TestEditableRoot.Generated.cst":
+                            case "TestEditableRootList.Generated.cst":
+                            case "TestNameValueList.Generated.cst":
+                            case "TestReadOnlyChild.Generated.cst":
+                            case "TestReadOnlyChildList.Generated.cst":
+                            case "TestReadOnlyRoot.Generated.cst":
+                            case "TestReadOnlyRootList.Generated.cst":
+                            case "TestSwitchable.Generated.cst":
+            	break;
+            default:
+            	
+    writer.Write("            //Unable to determine type of INSERT test to generate.");
+    
+    writer.WriteLine();
+    
+            	break;
+            	}
+            	
+    writer.Write("        }");
+    
+    writer.WriteLine();
+    
+    writer.WriteLine();
+    
+    writer.Write("        #endregion");
+    
+    writer.WriteLine();
+    
+    writer.WriteLine();
+    
+    		}
+    					
+        }
+        
+        /// <summary>
+        /// Returns a fixed per-template constant, so all instances hash equally.
+        /// </summary>
+        public override int GetHashCode() {
+            return 45963969;
+        }
+        
+        /// <summary>
+        /// Supplies fixed metadata describing the template. Every value is a literal, and nothing
+        /// is read from disk.
+        /// </summary>
+        public class RuntimeCodeTemplateInfo : CodeSmith.Engine.ICodeTemplateInfo {
+            
+            internal RuntimeCodeTemplateInfo() {
+            }
+            
+            public System.DateTime DateCreated {
+                get {
+                    return new System.DateTime(634590111465007922L);
+                }
+            }
+            
+            public System.DateTime DateModified {
+                get {
+                    return new System.DateTime(634589048403650000L);
+                }
+            }
+            
+            public System.String Description {
+                get {
+                    return "Test CSLA Object Insert";
+                }
+            }
+            
+            public System.String DirectoryName {
+                get {
+                    return "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp" +
+                        "\\NUnitTests\\Internal\\";
+                }
+            }
+            
+            public System.String FileName {
+                get {
+                    return "TestCslaObjectInsert.cst";
+                }
+            }
+            
+            public System.String FullPath {
+                get {
+                    return "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp" +
+                        "\\NUnitTests\\Internal\\TestCslaObjectInsert.cst";
+                }
+            }
+            
+            public System.String CodeBehind {
+                get {
+                    return "";
+                }
+            }
+            
+            public System.String Language {
+                get {
+                    return "C#";
+                }
+            }
+            
+            public System.String TargetLanguage {
+                get {
+                    return "C#";
+                }
+            }
+            
+            public System.String TemplateEncoding {
+                get {
+                    return "UTF-8";
+                }
+            }
+            
+            public CodeSmith.Engine.CodeTemplateOutputType OutputType {
+                get {
+                    return CodeSmith.Engine.CodeTemplateOutputType.Code;
+                }
+            }
+            
+            public System.String CodeSmithVersion {
+                get {
+                    return "6.0.14056";
+                }
+            }
+            
+            /// <summary>
+            /// The first entry is the template file itself, and the remaining four are the
+            /// assemblies listed in AssemblyDependencies.
+            /// </summary>
+            public System.String[] FileDependencies {
+                get {
+                    System.String[] array1 = new System.String[5];
+                    array1[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp" +
+                        "\\NUnitTests\\Internal\\TestCslaObjectInsert.cst";
+                    array1[1] = "E:\\Tools\\Generator-60\\AddIns\\SchemaExplorer.dll";
+                    array1[2] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\Common" +
+                        "\\CodeSmith.SchemaHelper.dll";
+                    array1[3] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\Common" +
+                        "\\CodeSmith.SchemaHelper.Extensions.dll";
+                    array1[4] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\Common" +
+                        "\\CodeSmith.QuickStart.dll";
+                    return array1;
+                }
+            }
+            
+            public System.String[] AssemblyDependencies {
+                get {
+                    System.String[] array1 = new System.String[4];
+                    array1[0] = "E:\\Tools\\Generator-60\\AddIns\\SchemaExplorer.dll";
+                    array1[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\Common" +
+                        "\\CodeSmith.SchemaHelper.dll";
+                    array1[2] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\Common" +
+                        "\\CodeSmith.SchemaHelper.Extensions.dll";
+                    array1[3] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\Common" +
+                        "\\CodeSmith.QuickStart.dll";
+                    return array1;
+                }
+            }
+            
+            /// <summary>
+            /// Always returns an empty string, and Refresh does nothing, so this metadata never
+            /// changes at run time.
+            /// </summary>
+            public String GetContent() {
+                return String.Empty;
+            }
+            
+            public void Refresh() {
+            }
+
+            public override int GetHashCode() {
+                return 45963969;
+            }
+        }
+    }
+}
+}
+}
+}
+}
+#pragma warning restore 1591
