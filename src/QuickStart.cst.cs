@@ -291,5 +291,25 @@ namespace _CodeSmith {
                 }
             }
         }
+        
+        /// <summary>
+        /// Writes every file of the quick start under Location: the sample web page.
+        /// </summary>
+        public override void Generate() {
+            this.RegisterReferences();
+            Web web = Create<Web>();
+            this.CopyPropertiesTo(web);
+            web.Generate();
+        }
+        
+        protected override void CreateChildControls() {
+            CodeSmith.Engine.DelegateControl delegateControl1 = new CodeSmith.Engine.DelegateControl();
+            delegateControl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+            this.Controls.Add(delegateControl1);
+        }
+        
+        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
+            this.Generate();
+        }
     }
 }

@@ -16,9 +16,9 @@ namespace _CodeSmith
 	/// <summary>
 	/// Generates a complete N-Tier application.
 	/// </summary>
-	public class QuickStart_cst : QuickStartCodeTemplate
+	public partial class QuickStart_cst : QuickStartCodeTemplate
 	{
-		public class Entities : EntityMasterCodeTemplate
+		public partial class Entities : EntityMasterCodeTemplate
 		{
 			/// <summary>
 			/// Generates a EditableRootListTemplate.

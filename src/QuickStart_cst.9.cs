@@ -8,11 +8,11 @@ using SchemaExplorer;
 
 namespace _CodeSmith
 {
-    public class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplate
+    public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplate
     {
-        public class DataAccess : CodeSmith.QuickStart.DataAccessCodeTemplate
+        public partial class DataAccess : CodeSmith.QuickStart.DataAccessCodeTemplate
         {
-            public class SqlStoredProcedures : CodeSmith.QuickStart.DataCodeTemplate
+            public partial class SqlStoredProcedures : CodeSmith.QuickStart.DataCodeTemplate
             {
                 /// <summary>
                 /// Writes a deployment script with one guarded transaction block per procedure, in

@@ -8,15 +8,15 @@ using CodeSmith.QuickStart;
 
 namespace _CodeSmith
 {
-	public class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplate
+	public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplate
 	{
-		public class NUnitTests : CodeSmith.QuickStart.EntityMasterCodeTemplate
+		public partial class NUnitTests : CodeSmith.QuickStart.EntityMasterCodeTemplate
 		{
-			public class TestEditableRootTemplate : CodeSmith.QuickStart.TestCodeTemplate
+			public partial class TestEditableRootTemplate : CodeSmith.QuickStart.TestCodeTemplate
 			{
-				public class TestEditableRoot : CodeSmith.QuickStart.TestCodeTemplate
+				public partial class TestEditableRoot : CodeSmith.QuickStart.TestCodeTemplate
 				{
-					public class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate
+					public partial class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate
 					{
 						/// <summary>
 						/// Renders the fetch tests for one business class into the generated test

@@ -21,13 +21,13 @@ namespace _CodeSmith {
 
 	
 	using CodeSmith.SchemaHelper;
-	public class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplate {
+	public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplate {
 		
-		public class NUnitTests : CodeSmith.QuickStart.EntityMasterCodeTemplate {
+		public partial class NUnitTests : CodeSmith.QuickStart.EntityMasterCodeTemplate {
 			
-			public class TestEditableChildTemplate : CodeSmith.QuickStart.TestCodeTemplate {
+			public partial class TestEditableChildTemplate : CodeSmith.QuickStart.TestCodeTemplate {
 				
-				public class TestEditableChild : CodeSmith.QuickStart.TestCodeTemplate {
+				public partial class TestEditableChild : CodeSmith.QuickStart.TestCodeTemplate {
 					
 					/// <summary>
 					/// Emits the fetch test section for one business class. Each test body depends
@@ -35,7 +35,7 @@ namespace _CodeSmith {
 					/// type. Asynchronous tests are added only when IncludeSilverlightSupport is
 					/// true.
 					/// </summary>
-					public class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate
+					public partial class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate
 					{
 						/// <summary>
 						/// Output is built line by line: the Write calls assemble a line and

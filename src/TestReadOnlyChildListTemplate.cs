@@ -12,13 +12,13 @@ using CodeSmith.QuickStart;
 
 namespace _CodeSmith
 {
-	public class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplate
+	public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplate
 	{
-		public class NUnitTests : CodeSmith.QuickStart.EntityMasterCodeTemplate
+		public partial class NUnitTests : CodeSmith.QuickStart.EntityMasterCodeTemplate
 		{
-			public class TestReadOnlyChildListTemplate : CodeSmith.QuickStart.TestCodeTemplate
+			public partial class TestReadOnlyChildListTemplate : CodeSmith.QuickStart.TestCodeTemplate
 			{
-				public class TestReadOnlyChildListGenerated : CodeSmith.QuickStart.TestCodeTemplate
+				public partial class TestReadOnlyChildListGenerated : CodeSmith.QuickStart.TestCodeTemplate
 				{
 					public class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate
 					{
