@@ -32,6 +32,39 @@ namespace _CodeSmith
 					public partial class TestCslaObjectCreateTemplate : CodeSmith.QuickStart.TestCodeTemplate
 					{
 						
+						private string _mainTemplateName;
+						
+						protected override void CreateChildControls()
+						{
+							CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
+							__ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
+							this.Controls.Add(__ctrl1);
+						}
+						
+						[System.ComponentModel.Browsable(false)]
+						public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
+						{
+							get
+							{
+								return new RuntimeCodeTemplateInfo();
+							}
+						}
+						
+						[Category("1. Main Template Name")]
+						[Description("The name of the main template.")]
+						public string MainTemplateName
+						{
+							get
+							{
+								return this._mainTemplateName;
+							}
+							set
+							{
+								this._mainTemplateName = value;
+								this.OnPropertyChanged("MainTemplateName");
+							}
+						}
+						
 						#region Code Rendering Methods
 						private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
 						{
@@ -763,6 +796,15 @@ namespace _CodeSmith
 						
 						protected override void SetUnknownDirectiveAttributes()
 						{
+						}
+						
+						private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+						{
+							// The body of this region is the twin template's, at
+							// NUnitTests.TestSwitchableTemplate.TestSwitchableGenerated.TestCslaObjectFetchTemplate.
+							TestSwitchableGenerated.TestCslaObjectFetchTemplate template = this.Create<TestSwitchableGenerated.TestCslaObjectFetchTemplate>();
+							this.CopyPropertiesTo(template);
+							template.Render(writer);
 						}
 						
 						#region Design-Time Properties

@@ -21,6 +21,16 @@ namespace _CodeSmith {
                     #line hidden
                         #region Code Template Info
                         /// <summary>
+                        /// Gets the metadata about this CodeTemplate instance.
+                        /// </summary>
+                        [Browsable(false)]
+                        public override ICodeTemplateInfo CodeTemplateInfo {
+                            get {
+                                return new RuntimeCodeTemplateInfo();
+                            }
+                        }
+
+                        /// <summary>
                         /// Computes a checksum to determine if two templates are the same.
                         /// </summary>
                         public override int GetHashCode() {
@@ -161,6 +171,35 @@ namespace _CodeSmith {
                         }
                         #endregion
                         #endregion
+
+                        #region Properties
+                        private string _mainTemplateName;
+
+                        /// <summary>
+                        /// The name of the main template.
+                        /// </summary>
+                        [Description("The name of the main template.")]
+                        [Category("1. Main Template Name")]
+                        public string MainTemplateName {
+                            get {
+                                return this._mainTemplateName;
+                            }
+                            set {
+                                this._mainTemplateName = value;
+                                this.OnPropertyChanged("MainTemplateName");
+                            }
+                        }
+                        #endregion
+
+                        /// <summary>
+                        /// Creates the child control that renders the template output.
+                        /// </summary>
+                        protected override void CreateChildControls() {
+                            DelegateControl delegateControl1;
+                            delegateControl1 = new DelegateControl();
+                            delegateControl1.RenderMethod = new RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(delegateControl1);
+                        }
                     }
                     #endregion
 
@@ -842,7 +881,7 @@ namespace _CodeSmith {
                         [Browsable(false)]
                         public override ICodeTemplateInfo CodeTemplateInfo {
                             get {
-                                return new RuntimeCodeTemplateInfo();
+                                return new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo();
                             }
                         }
                         #endregion
@@ -872,9 +911,6 @@ namespace _CodeSmith {
                         /// Creates the child control that renders the template output.
                         /// </summary>
                         protected override void CreateChildControls() {
-                            // A render method is attached here but none is shown in this class.
-                            // Adding the control relies on a __RenderMethod1 being defined
-                            // elsewhere in the partial class.
                             DelegateControl delegateControl1;
                             delegateControl1 = new DelegateControl();
                             delegateControl1.RenderMethod = new RenderMethod(this.__RenderMethod1);
@@ -887,6 +923,17 @@ namespace _CodeSmith {
                         protected override void SetUnknownDirectiveAttributes() {
                         }
                         #line hidden
+
+                        /// <summary>
+                        /// Render the contents of this Control to the provided Writer instance.
+                        /// </summary>
+                        private void __RenderMethod1(System.IO.TextWriter writer, Control control) {
+                            // The body of this region is the twin template's, at
+                            // NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
+                            QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
+                            this.CopyPropertiesTo(template);
+                            template.Render(writer);
+                        }
                     }
                     #endregion
                 }

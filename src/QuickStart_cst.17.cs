@@ -20,6 +20,7 @@ public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplat
                     #endregion
                     
                     #region Instance Variables
+                    private string _mainTemplateName;
                     #endregion
                     
                     #region Constructor(s)
@@ -29,6 +30,24 @@ public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplat
                     #endregion
                     
                     #region Properties
+                    [Browsable( false)]
+                    public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
+                    {
+                        get { return new RuntimeCodeTemplateInfo();}
+                    }
+                    
+                    [Category("1. Main Template Name")]
+                    [Description("The name of the main template.")]
+                    public string MainTemplateName
+                    {
+                        get{return _mainTemplateName;}
+                        set
+                        {
+                            _mainTemplateName = value;
+                            OnPropertyChanged("MainTemplateName");
+                        }
+                    }
+                    
                     #endregion
                     
                     #region Service Properties
@@ -38,6 +57,12 @@ public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplat
                     #endregion
                     
                     #region Protected Methods
+                    protected override void CreateChildControls()
+                    {
+                        CodeSmith.Engine.DelegateControl __control20 = new CodeSmith.Engine.DelegateControl();
+                        __control20.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
+                        Controls.Add( __control20);
+                    }
                     #endregion
                     
                     #region Private Methods

@@ -18,6 +18,12 @@ namespace _CodeSmith
 					/// </summary>
 					public class TestCslaObjectInsertTemplate : TestCodeTemplate
 					{
+						[Browsable(false)]
+						public override ICodeTemplateInfo CodeTemplateInfo
+						{
+							get { return new QuickStart_cst.NUnitTests.TestReadOnlyChildListTemplate.TestReadOnlyChildList.TestCslaObjectInsertTemplate.RuntimeCodeTemplateInfo(); }
+						}
+
 						[Description("The name of the main template.")]
 						[Category("1. Main Template Name")]
 						public string MainTemplateName
@@ -181,6 +187,12 @@ namespace _CodeSmith
 					/// </summary>
 					public class TestCslaObjectUpdateTemplate : TestCodeTemplate
 					{
+						[Browsable(false)]
+						public override ICodeTemplateInfo CodeTemplateInfo
+						{
+							get { return new QuickStart_cst.NUnitTests.TestReadOnlyChildListTemplate.TestReadOnlyChildList.TestCslaObjectUpdateTemplate.RuntimeCodeTemplateInfo(); }
+						}
+
 						[Description("The name of the main template.")]
 						[Category("1. Main Template Name")]
 						public string MainTemplateName
@@ -325,6 +337,12 @@ namespace _CodeSmith
 					/// </summary>
 					public partial class TestCslaObjectDeleteTemplate : TestCodeTemplate
 					{
+						[Browsable(false)]
+						public override ICodeTemplateInfo CodeTemplateInfo
+						{
+							get { return new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo(); }
+						}
+
 						[Category("1. Main Template Name")]
 						[Description("The name of the main template.")]
 						public string MainTemplateName
@@ -353,6 +371,15 @@ namespace _CodeSmith
 
 						protected override void SetUnknownDirectiveAttributes()
 						{
+						}
+
+						private void __RenderMethod1(TextWriter writer, Control control)
+						{
+							// The body of this region is the twin template's, at
+							// NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
+							QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
+							this.CopyPropertiesTo(template);
+							template.Render(writer);
 						}
 					}
 				}

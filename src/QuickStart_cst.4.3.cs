@@ -45,7 +45,7 @@ public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplat
                     [Browsable( false)]
                     public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
                     {
-                        get { return new RuntimeCodeTemplateInfo();}
+                        get { return new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo();}
                     }
                     
                     [Category("1. Main Template Name")]
@@ -91,6 +91,17 @@ public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplat
                     
                     protected override void SetUnknownDirectiveAttributes()
                     {
+                    }
+                    #endregion
+                    
+                    #region Private Methods
+                    private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+                    {
+                        // The body of this region is the twin template's, at
+                        // NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
+                        QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
+                        this.CopyPropertiesTo(template);
+                        template.Render(writer);
                     }
                     #endregion
                     #endregion

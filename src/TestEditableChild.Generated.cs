@@ -16,6 +16,33 @@ namespace _CodeSmith
                 {
                     public partial class TestCslaObjectFetchTemplate : TestCodeTemplate
                     {
+                        private string _mainTemplateName;
+
+                        [Browsable(false)]
+                        public override ICodeTemplateInfo CodeTemplateInfo
+                        {
+                            get { return new RuntimeCodeTemplateInfo(); }
+                        }
+
+                        [Category("1. Main Template Name")]
+                        [Description("The name of the main template.")]
+                        public string MainTemplateName
+                        {
+                            get { return _mainTemplateName; }
+                            set
+                            {
+                                _mainTemplateName = value;
+                                OnPropertyChanged("MainTemplateName");
+                            }
+                        }
+
+                        protected override void CreateChildControls()
+                        {
+                            DelegateControl delegateControl = new DelegateControl();
+                            delegateControl.RenderMethod = new RenderMethod(__RenderMethod1);
+                            base.Controls.Add(delegateControl);
+                        }
+
                         /// <summary>
                         /// Returns a fixed value, so every instance of this template hashes alike.
                         /// The nested info class returns the same number.

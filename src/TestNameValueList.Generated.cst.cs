@@ -10,6 +10,42 @@ namespace _CodeSmith
                 {
                     public partial class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate
                     {
+                        private string _mainTemplateName;
+
+                        [System.ComponentModel.Browsable(false)]
+                        public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
+                        {
+                            get { return new RuntimeCodeTemplateInfo(); }
+                        }
+
+                        [System.ComponentModel.Description("The name of the main template.")]
+                        [System.ComponentModel.Category("1. Main Template Name")]
+                        public string MainTemplateName
+                        {
+                            get { return _mainTemplateName; }
+                            set
+                            {
+                                _mainTemplateName = value;
+                                this.OnPropertyChanged("MainTemplateName");
+                            }
+                        }
+
+                        protected override void CreateChildControls()
+                        {
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
+                            base.Controls.Add(renderControl);
+                        }
+
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+                        {
+                            // The body of this region is the twin template's, at
+                            // NUnitTests.TestNameValueListTemplate.TestNameValueListGenerated.TestCslaObjectFetchTemplate.
+                            TestNameValueListGenerated.TestCslaObjectFetchTemplate template = this.Create<TestNameValueListGenerated.TestCslaObjectFetchTemplate>();
+                            this.CopyPropertiesTo(template);
+                            template.Render(writer);
+                        }
+
                         /// <summary>
                         /// Returns a fixed constant, so every instance of this template hashes
                         /// alike. Equals is not overridden here, so the constant only puts all
@@ -721,7 +757,7 @@ namespace _CodeSmith
                         [System.ComponentModel.Browsable(false)]
                         public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
                         {
-                            get { return new RuntimeCodeTemplateInfo(); }
+                            get { return new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo(); }
                         }
 
                         /// <summary>
@@ -754,6 +790,15 @@ namespace _CodeSmith
 
                         protected override void SetUnknownDirectiveAttributes()
                         {
+                        }
+
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+                        {
+                            // The body of this region is the twin template's, at
+                            // NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
+                            QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
+                            this.CopyPropertiesTo(template);
+                            template.Render(writer);
                         }
                     }
                 }

@@ -14,6 +14,33 @@ namespace _CodeSmith
                 {
                     public partial class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate
                     {
+                        private string _mainTemplateName;
+
+                        [System.ComponentModel.Browsable(false)]
+                        public override ICodeTemplateInfo CodeTemplateInfo
+                        {
+                            get { return new QuickStart_cst.NUnitTests.TestNameValueListTemplate.TestNameValueList.TestCslaObjectFetchTemplate.RuntimeCodeTemplateInfo(); }
+                        }
+
+                        [System.ComponentModel.Description("The name of the main template.")]
+                        [System.ComponentModel.Category("1. Main Template Name")]
+                        public string MainTemplateName
+                        {
+                            get { return _mainTemplateName; }
+                            set
+                            {
+                                _mainTemplateName = value;
+                                this.OnPropertyChanged("MainTemplateName");
+                            }
+                        }
+
+                        protected override void CreateChildControls()
+                        {
+                            DelegateControl renderControl = new DelegateControl();
+                            renderControl.RenderMethod = new RenderMethod(__RenderMethod1);
+                            base.Controls.Add(renderControl);
+                        }
+
                         private void __RenderMethod1(TextWriter writer, Control control)
                         {
                             #region Synchronous

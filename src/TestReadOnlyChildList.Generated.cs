@@ -10,6 +10,42 @@ namespace _CodeSmith {
                 public partial class TestReadOnlyChildList : CodeSmith.QuickStart.TestCodeTemplate {
                     
                     public partial class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate {
+                        
+                        private string _mainTemplateName;
+                        
+                        [System.ComponentModel.Browsable(false)]
+                        public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo {
+                            get {
+                                return new QuickStart_cst.NUnitTests.TestReadOnlyChildListTemplate.TestReadOnlyChildList.TestCslaObjectFetchTemplate.RuntimeCodeTemplateInfo();
+                            }
+                        }
+
+                        [System.ComponentModel.Category("1. Main Template Name")]
+                        [System.ComponentModel.Description("The name of the main template.")]
+                        public string MainTemplateName {
+                            get {
+                                return this._mainTemplateName;
+                            }
+                            set {
+                                this._mainTemplateName = value;
+                                this.OnPropertyChanged("MainTemplateName");
+                            }
+                        }
+
+                        protected override void CreateChildControls() {
+                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
+                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            base.Controls.Add(__ctrl1);
+                        }
+
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
+                            // The body of this region is the twin template's, at
+                            // NUnitTests.TestReadOnlyChildListTemplate.TestReadOnlyChildListGenerated.TestCslaObjectFetchTemplate.
+                            TestReadOnlyChildListGenerated.TestCslaObjectFetchTemplate template = this.Create<TestReadOnlyChildListGenerated.TestCslaObjectFetchTemplate>();
+                            this.CopyPropertiesTo(template);
+                            template.Render(writer);
+                        }
+
                         /// <summary>
                         /// The hash code is a fixed constant, and the nested info class returns the
                         /// same value. Keep the two equal if either one changes.
@@ -778,7 +814,7 @@ namespace _CodeSmith {
                             get {
                                 // A fresh descriptor is returned on every access. It is hidden
                                 // from the property grid by Browsable(false).
-                                return new QuickStart_cst.NUnitTests.TestReadOnlyChildListTemplate.TestReadOnlyChildList.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo();
+                                return new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo();
                             }
                         }
 
@@ -813,6 +849,14 @@ namespace _CodeSmith {
                         }
                         
                         protected override void SetUnknownDirectiveAttributes() {
+                        }
+
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
+                            // The body of this region is the twin template's, at
+                            // NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
+                            QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
+                            this.CopyPropertiesTo(template);
+                            template.Render(writer);
                         }
                     }
                 }

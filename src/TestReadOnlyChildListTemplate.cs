@@ -22,6 +22,33 @@ namespace _CodeSmith
 				{
 					public class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate
 					{
+						private string _mainTemplateName;
+
+						[System.ComponentModel.Browsable(false)]
+						public override ICodeTemplateInfo CodeTemplateInfo
+						{
+							get { return new QuickStart_cst.NUnitTests.TestReadOnlyChildListTemplate.TestReadOnlyChildList.TestCslaObjectFetchTemplate.RuntimeCodeTemplateInfo(); }
+						}
+
+						[System.ComponentModel.Category("1. Main Template Name")]
+						[System.ComponentModel.Description("The name of the main template.")]
+						public string MainTemplateName
+						{
+							get { return this._mainTemplateName; }
+							set
+							{
+								this._mainTemplateName = value;
+								this.OnPropertyChanged("MainTemplateName");
+							}
+						}
+
+						protected override void CreateChildControls()
+						{
+							DelegateControl __ctrl1 = new DelegateControl();
+							__ctrl1.RenderMethod = new RenderMethod(this.__RenderMethod1);
+							base.Controls.Add(__ctrl1);
+						}
+
 						/// <summary>
 						/// Writes the fetch test methods into the generated test class. Four
 						/// synchronous tests are always written. Four asynchronous tests are added

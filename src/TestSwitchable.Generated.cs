@@ -12,6 +12,33 @@ namespace _CodeSmith
                 {
                     public partial class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate
                     {
+                        private string _mainTemplateName;
+
+                        [System.ComponentModel.Browsable(false)]
+                        public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
+                        {
+                            get { return new QuickStart_cst.NUnitTests.TestSwitchableTemplate.TestSwitchable.TestCslaObjectFetchTemplate.RuntimeCodeTemplateInfo(); }
+                        }
+
+                        [System.ComponentModel.Category("1. Main Template Name")]
+                        [System.ComponentModel.Description("The name of the main template.")]
+                        public string MainTemplateName
+                        {
+                            get { return this._mainTemplateName; }
+                            set
+                            {
+                                this._mainTemplateName = value;
+                                this.OnPropertyChanged("MainTemplateName");
+                            }
+                        }
+
+                        protected override void CreateChildControls()
+                        {
+                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
+                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
+                            this.Controls.Add(__ctrl1);
+                        }
+
                         private void __RenderMethod1(TextWriter writer, CodeSmith.Engine.Control control)
                         {
                             #region Synchronous Fetch Tests

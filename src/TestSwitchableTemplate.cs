@@ -541,7 +541,7 @@ namespace _CodeSmith
 						private String _mainTemplateName = null;
 						
 						[Browsable(false)]
-						public override ICodeTemplateInfo CodeTemplateInfo { get { return new TestSwitchable.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo(); } }
+						public override ICodeTemplateInfo CodeTemplateInfo { get { return new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo(); } }
 
 						#region Properties
 						
@@ -577,6 +577,14 @@ namespace _CodeSmith
 						}
 						protected override void SetUnknownDirectiveAttributes()
 						{
+						}
+						private void __RenderMethod1(TextWriter writer, Control control)
+						{
+							// The body of this region is the twin template's, at
+							// NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
+							QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
+							this.CopyPropertiesTo(template);
+							template.Render(writer);
 						}
 					}
 				}
