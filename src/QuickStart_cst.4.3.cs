@@ -21,7 +21,7 @@ public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplat
                     #region Instance Variables
                     
                     /// <summary>
-                    /// Remains null until set; nothing shown here reads it.
+                    /// Remains null until set; the twin template reads it through CopyPropertiesTo.
                     /// </summary>
                     private string _mainTemplateName;
                     #endregion
