@@ -26,6 +26,46 @@ namespace _CodeSmith
                     /// </summary>
                     public partial class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate
                     {
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+                        {
+                            // The body of this region is the twin template's, at NUnitTests.TestDynamicRootTemplate.TestDynamicRootGenerated.TestCslaObjectFetchTemplate.
+                            QuickStart_cst.NUnitTests.TestDynamicRootTemplate.TestDynamicRootGenerated.TestCslaObjectFetchTemplate template = this.Create<QuickStart_cst.NUnitTests.TestDynamicRootTemplate.TestDynamicRootGenerated.TestCslaObjectFetchTemplate>();
+                            this.CopyPropertiesTo(template);
+                            template.Render(writer);
+                        }
+
+                        private string _mainTemplateName;
+
+                        [System.ComponentModel.Browsable(false)]
+                        public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
+                        {
+                            get
+                            {
+                                return new QuickStart_cst.NUnitTests.TestDynamicRootListTemplate.TestDynamicRootListGenerated.TestCslaObjectFetchTemplate.RuntimeCodeTemplateInfo();
+                            }
+                        }
+
+                        [System.ComponentModel.Category("1. Main Template Name")]
+                        [System.ComponentModel.Description("The name of the main template.")]
+                        public string MainTemplateName
+                        {
+                            get
+                            {
+                                return _mainTemplateName;
+                            }
+                            set
+                            {
+                                _mainTemplateName = value;
+                                OnPropertyChanged("MainTemplateName");
+                            }
+                        }
+
+                        protected override void CreateChildControls()
+                        {
+                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
+                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(__ctrl1);
+                        }
                         
                         /// <summary>
                         /// A constant hash means every instance lands in the same hash bucket;
@@ -1006,7 +1046,7 @@ namespace _CodeSmith
                             // Each read creates a new info object.
                             get
                             {
-                                return new TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo();
+                                return new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo();
                             }
                         }
                         #endregion
@@ -1047,6 +1087,14 @@ namespace _CodeSmith
                             this.Controls.Add(TextBlock1);
                         }
                         
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+                        {
+                            // The body of this region is the twin template's, at NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
+                            QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
+                            this.CopyPropertiesTo(template);
+                            template.Render(writer);
+                        }
+
                         /// <summary>
                         /// No defaults: MainTemplateName stays null until assigned.
                         /// </summary>

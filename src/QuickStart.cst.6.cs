@@ -8,6 +8,32 @@ namespace _CodeSmith {
             public partial class TestEditableRootListTemplate : CodeSmith.QuickStart.TestCodeTemplate {
                 public partial class TestEditableRootList : CodeSmith.QuickStart.TestCodeTemplate {
                     public partial class TestCslaObjectCreateTemplate : CodeSmith.QuickStart.TestCodeTemplate {
+                        private string _mainTemplateName;
+
+                        [System.ComponentModel.Browsable(false)]
+                        public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo {
+                            get {
+                                return new QuickStart_cst.NUnitTests.TestEditableRootListTemplate.TestEditableRootList.TestCslaObjectCreateTemplate.RuntimeCodeTemplateInfo();
+                            }
+                        }
+
+                        [System.ComponentModel.Category("1. Main Template Name")]
+                        [System.ComponentModel.Description("The name of the main template.")]
+                        public string MainTemplateName {
+                            get {
+                                return _mainTemplateName;
+                            }
+                            set {
+                                _mainTemplateName = value;
+                                OnPropertyChanged("MainTemplateName");
+                            }
+                        }
+
+                        protected override void CreateChildControls() {
+                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
+                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(__ctrl1);
+                        }
                         
                         private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
                             writer.Write("        #region Synchronous Create ");
@@ -443,6 +469,13 @@ namespace _CodeSmith {
                     [CodeSmith.Engine.CodeTemplateAttribute(Language=CodeSmith.Engine.Language.CSharp, TargetLanguage=CodeSmith.Engine.Language.CSharp, Description="Tests the fetch method of an object.")]
                     [System.CodeDom.Compiler.GeneratedCodeAttribute("CodeSmith", "6.0.14056")]
                     public partial class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate {
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
+                            // The body of this region is the twin template's, at NUnitTests.TestDynamicRootTemplate.TestDynamicRootGenerated.TestCslaObjectFetchTemplate.
+                            QuickStart_cst.NUnitTests.TestDynamicRootTemplate.TestDynamicRootGenerated.TestCslaObjectFetchTemplate template = this.Create<QuickStart_cst.NUnitTests.TestDynamicRootTemplate.TestDynamicRootGenerated.TestCslaObjectFetchTemplate>();
+                            this.CopyPropertiesTo(template);
+                            template.Render(writer);
+                        }
+
                         private string _mainTemplateName;
                         
                         public TestCslaObjectFetchTemplate() {
@@ -451,7 +484,7 @@ namespace _CodeSmith {
                         [System.ComponentModel.Browsable(false)]
                         public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo {
                             get {
-                                return new TestCslaObjectFetchTemplate.RuntimeCodeTemplateInfo();
+                                return new QuickStart_cst.NUnitTests.TestEditableRootListTemplate.TestEditableRootListGenerated.TestCslaObjectFetchTemplate.RuntimeCodeTemplateInfo();
                             }
                         }
                         

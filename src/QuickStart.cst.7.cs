@@ -35,7 +35,7 @@ namespace _CodeSmith
                         {
                             get
                             {
-                                return new _CodeSmith.QuickStart_cst.NUnitTests.TestEditableRootListTemplate.TestEditableRootListGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo();
+                                return new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo();
                             }
                         }
 
@@ -62,6 +62,14 @@ namespace _CodeSmith
                             this.Controls.Add(_ctrl0);
                         }
                         
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+                        {
+                            // The body of this region is the twin template's, at NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
+                            QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
+                            this.CopyPropertiesTo(template);
+                            template.Render(writer);
+                        }
+
                         protected override void SetPropertyDefaults()
                         {
                         }
@@ -73,6 +81,47 @@ namespace _CodeSmith
                     
                     public partial class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate
                     {
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+                        {
+                            // The body of this region is the twin template's, at NUnitTests.TestDynamicRootTemplate.TestDynamicRootGenerated.TestCslaObjectFetchTemplate.
+                            QuickStart_cst.NUnitTests.TestDynamicRootTemplate.TestDynamicRootGenerated.TestCslaObjectFetchTemplate template = this.Create<QuickStart_cst.NUnitTests.TestDynamicRootTemplate.TestDynamicRootGenerated.TestCslaObjectFetchTemplate>();
+                            this.CopyPropertiesTo(template);
+                            template.Render(writer);
+                        }
+
+                        private string _mainTemplateName;
+
+                        [System.ComponentModel.Browsable(false)]
+                        public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
+                        {
+                            get
+                            {
+                                return new QuickStart_cst.NUnitTests.TestEditableRootListTemplate.TestEditableRootListGenerated.TestCslaObjectFetchTemplate.RuntimeCodeTemplateInfo();
+                            }
+                        }
+
+                        [System.ComponentModel.Category("1. Main Template Name")]
+                        [System.ComponentModel.Description("The name of the main template.")]
+                        public string MainTemplateName
+                        {
+                            get
+                            {
+                                return _mainTemplateName;
+                            }
+                            set
+                            {
+                                _mainTemplateName = value;
+                                OnPropertyChanged("MainTemplateName");
+                            }
+                        }
+
+                        protected override void CreateChildControls()
+                        {
+                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
+                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(__ctrl1);
+                        }
+
                         /// <summary>
                         /// This constant is repeated in the nested RuntimeCodeTemplateInfo, and the
                         /// two must stay equal.

@@ -27,6 +27,47 @@ namespace _CodeSmith
                 {
                     public partial class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate
                     {
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+                        {
+                            // The body of this region is the twin template's, at NUnitTests.TestReadOnlyRootListTemplate.TestReadOnlyRootList.TestCslaObjectFetchTemplate.
+                            QuickStart_cst.NUnitTests.TestReadOnlyRootListTemplate.TestReadOnlyRootList.TestCslaObjectFetchTemplate template = this.Create<QuickStart_cst.NUnitTests.TestReadOnlyRootListTemplate.TestReadOnlyRootList.TestCslaObjectFetchTemplate>();
+                            this.CopyPropertiesTo(template);
+                            template.Render(writer);
+                        }
+
+                        private string _mainTemplateName;
+
+                        [System.ComponentModel.Browsable(false)]
+                        public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
+                        {
+                            get
+                            {
+                                return new QuickStart_cst.NUnitTests.TestReadOnlyRootListTemplate.TestReadOnlyRootListGenerated.TestCslaObjectFetchTemplate.RuntimeCodeTemplateInfo();
+                            }
+                        }
+
+                        [System.ComponentModel.Category("1. Main Template Name")]
+                        [System.ComponentModel.Description("The name of the main template.")]
+                        public string MainTemplateName
+                        {
+                            get
+                            {
+                                return _mainTemplateName;
+                            }
+                            set
+                            {
+                                _mainTemplateName = value;
+                                OnPropertyChanged("MainTemplateName");
+                            }
+                        }
+
+                        protected override void CreateChildControls()
+                        {
+                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
+                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(__ctrl1);
+                        }
+
                         /// <summary>
                         /// This value is kept equal to the nested
                         /// RuntimeCodeTemplateInfo.GetHashCode below. Change both together.
@@ -853,7 +894,7 @@ namespace _CodeSmith
 							get
 							{
 								// Each read returns a new info object for the Delete template.
-								return new QuickStart_cst.NUnitTests.TestReadOnlyRootListTemplate.TestReadOnlyRootListGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo();
+								return new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo();
 							}
 						}
 
@@ -887,6 +928,13 @@ namespace _CodeSmith
                         	Controls.Add(control);
                         }
 
+
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
+                            // The body of this region is the twin template's, at NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
+                            QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
+                            this.CopyPropertiesTo(template);
+                            template.Render(writer);
+                        }
 
                         /// <summary>
                         /// MainTemplateName gets no default here and stays null until set.

@@ -20,6 +20,46 @@ namespace _CodeSmith
 				{
 					public partial class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate
 					{
+						private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+						{
+							// The body of this region is the twin template's, at NUnitTests.TestDynamicRootTemplate.TestDynamicRootGenerated.TestCslaObjectFetchTemplate.
+							QuickStart_cst.NUnitTests.TestDynamicRootTemplate.TestDynamicRootGenerated.TestCslaObjectFetchTemplate template = this.Create<QuickStart_cst.NUnitTests.TestDynamicRootTemplate.TestDynamicRootGenerated.TestCslaObjectFetchTemplate>();
+							this.CopyPropertiesTo(template);
+							template.Render(writer);
+						}
+
+						private string _mainTemplateName;
+
+						[System.ComponentModel.Browsable(false)]
+						public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
+						{
+							get
+							{
+								return new QuickStart_cst.NUnitTests.TestDynamicRootListTemplate.TestDynamicRootList.TestCslaObjectFetchTemplate.RuntimeCodeTemplateInfo();
+							}
+						}
+
+						[System.ComponentModel.Category("1. Main Template Name")]
+						[System.ComponentModel.Description("The name of the main template.")]
+						public string MainTemplateName
+						{
+							get
+							{
+								return _mainTemplateName;
+							}
+							set
+							{
+								_mainTemplateName = value;
+								OnPropertyChanged("MainTemplateName");
+							}
+						}
+
+						protected override void CreateChildControls()
+						{
+							CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
+							__ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+							this.Controls.Add(__ctrl1);
+						}
 
 						/// <summary>
 						/// This constant is the same one returned by the nested
@@ -652,7 +692,7 @@ namespace _CodeSmith
 						[Browsable(false)]
 						public override ICodeTemplateInfo CodeTemplateInfo
 						{
-							get {return new _CodeSmith.QuickStart_cst.NUnitTests.TestDynamicRootListTemplate.TestDynamicRootList.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo();}
+							get {return new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo();}
 						}
 
 						[Category("1. Main Template Name")]
@@ -668,8 +708,8 @@ namespace _CodeSmith
 						}
 
 						/// <summary>
-						/// This attaches a render method called __RenderMethod1, whose body is not
-						/// in this class.
+						/// This attaches a render method called __RenderMethod1, which renders the
+						/// twin delete template.
 						/// </summary>
 						protected override void CreateChildControls()
 						{
@@ -677,6 +717,14 @@ namespace _CodeSmith
 							__ctrl1.RenderMethod = new RenderMethod(__RenderMethod1);
 							Controls.Add(__ctrl1);
 						}
+						private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+						{
+							// The body of this region is the twin template's, at NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
+							QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
+							this.CopyPropertiesTo(template);
+							template.Render(writer);
+						}
+
 						protected override void SetPropertyDefaults()
 						{
 						}

@@ -28,6 +28,47 @@ namespace _CodeSmith
                     ///</summary>
                     public partial class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate
                     {
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+                        {
+                            // The body of this region is the twin template's, at NUnitTests.TestEditableRootTemplate.TestEditableRoot.TestCslaObjectFetchTemplate.
+                            QuickStart_cst.NUnitTests.TestEditableRootTemplate.TestEditableRoot.TestCslaObjectFetchTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableRootTemplate.TestEditableRoot.TestCslaObjectFetchTemplate>();
+                            this.CopyPropertiesTo(template);
+                            template.Render(writer);
+                        }
+
+                        private string _mainTemplateName;
+
+                        [System.ComponentModel.Browsable(false)]
+                        public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
+                        {
+                            get
+                            {
+                                return new QuickStart_cst.NUnitTests.TestEditableRootTemplate.TestEditableRootGenerated.TestCslaObjectFetchTemplate.RuntimeCodeTemplateInfo();
+                            }
+                        }
+
+                        [System.ComponentModel.Category("1. Main Template Name")]
+                        [System.ComponentModel.Description("The name of the main template.")]
+                        public string MainTemplateName
+                        {
+                            get
+                            {
+                                return _mainTemplateName;
+                            }
+                            set
+                            {
+                                _mainTemplateName = value;
+                                OnPropertyChanged("MainTemplateName");
+                            }
+                        }
+
+                        protected override void CreateChildControls()
+                        {
+                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
+                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(__ctrl1);
+                        }
+
                         ///<summary>
                         /// Gets the hash code.
                         ///</summary>
@@ -908,9 +949,9 @@ namespace _CodeSmith
                         public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
                         {
                             // Each read builds a fresh RuntimeCodeTemplateInfo. This is the nested
-                            // type of the delete template, whose definition is not part of this
-                            // file.
-                            get { return new RuntimeCodeTemplateInfo(); }
+                            // type of the twin delete template, whose definition is not part of
+                            // this file.
+                            get { return new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo(); }
                         }
 
                         ///<summary>
@@ -942,6 +983,14 @@ namespace _CodeSmith
                             DelegateControl renderControl = new DelegateControl();
                             renderControl.RenderMethod = new RenderMethod(__RenderMethod1);
                             Controls.Add(renderControl);
+                        }
+
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+                        {
+                            // The body of this region is the twin template's, at NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
+                            QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
+                            this.CopyPropertiesTo(template);
+                            template.Render(writer);
                         }
 
                         ///<summary>

@@ -4,6 +4,40 @@ namespace _CodeSmith {
             public partial class TestReadOnlyRootTemplate : CodeSmith.QuickStart.TestCodeTemplate {
                 public partial class TestReadOnlyRoot : CodeSmith.QuickStart.TestCodeTemplate {
                     public partial class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate {
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
+                            // The body of this region is the twin template's, at NUnitTests.TestReadOnlyRootTemplate.TestReadOnlyRootGenerated.TestCslaObjectFetchTemplate.
+                            QuickStart_cst.NUnitTests.TestReadOnlyRootTemplate.TestReadOnlyRootGenerated.TestCslaObjectFetchTemplate template = this.Create<QuickStart_cst.NUnitTests.TestReadOnlyRootTemplate.TestReadOnlyRootGenerated.TestCslaObjectFetchTemplate>();
+                            this.CopyPropertiesTo(template);
+                            template.Render(writer);
+                        }
+
+                        private string _mainTemplateName;
+
+                        [System.ComponentModel.Browsable(false)]
+                        public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo {
+                            get {
+                                return new QuickStart_cst.NUnitTests.TestReadOnlyRootTemplate.TestReadOnlyRoot.TestCslaObjectFetchTemplate.RuntimeCodeTemplateInfo();
+                            }
+                        }
+
+                        [System.ComponentModel.Category("1. Main Template Name")]
+                        [System.ComponentModel.Description("The name of the main template.")]
+                        public string MainTemplateName {
+                            get {
+                                return _mainTemplateName;
+                            }
+                            set {
+                                _mainTemplateName = value;
+                                OnPropertyChanged("MainTemplateName");
+                            }
+                        }
+
+                        protected override void CreateChildControls() {
+                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
+                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(__ctrl1);
+                        }
+
                         /// <summary>
                         /// This constant equals the one returned by the nested
                         /// RuntimeCodeTemplateInfo, so the template and its info object hash alike.
@@ -723,7 +757,7 @@ namespace _CodeSmith {
                         [System.ComponentModel.Browsable(false)]
                         public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo {
                             get {
-                                return new QuickStart_cst.NUnitTests.TestReadOnlyRootTemplate.TestReadOnlyRoot.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo();
+                                return new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo();
                             }
                         }
 
@@ -746,6 +780,13 @@ namespace _CodeSmith {
                             CodeSmith.Engine.DelegateControl control1 = new CodeSmith.Engine.DelegateControl();
                             control1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
                             this.Controls.Add(control1);
+                        }
+
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
+                            // The body of this region is the twin template's, at NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
+                            QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
+                            this.CopyPropertiesTo(template);
+                            template.Render(writer);
                         }
 
                         /// <summary>

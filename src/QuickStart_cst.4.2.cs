@@ -38,7 +38,7 @@ namespace _CodeSmith
     					[Browsable(false)]
     					public override Engine.ICodeTemplateInfo CodeTemplateInfo
     					{
-    						get { return new RuntimeCodeTemplateInfo(); }
+    						get { return new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo(); }
     					}
     				
     						#region User Code Editor Regions
@@ -69,6 +69,14 @@ namespace _CodeSmith
     					Controls.Add(control);
     				}
     
+    				private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+    				{
+    					// The body of this region is the twin template's, at NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
+    					QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
+    					this.CopyPropertiesTo(template);
+    					template.Render(writer);
+    				}
+
     				/// <summary>
     				/// Sets base class properties in the constructor.
     				/// </summary>

@@ -14,8 +14,8 @@ namespace _CodeSmith
                     public partial class TestCslaObjectDeleteTemplate : CodeSmith.QuickStart.TestCodeTemplate
                     {
                         /// <summary>
-                        /// Kept for the MainTemplateName property; no render method in this type
-                        /// reads it.
+                        /// Kept for the MainTemplateName property; the render method passes it on to
+                        /// the twin delete template, which reads it.
                         /// </summary>
                         private string _mainTemplateName;
 
@@ -27,7 +27,7 @@ namespace _CodeSmith
                         public override ICodeTemplateInfo CodeTemplateInfo
                         {
                             // A fresh info object on each read, kept out of the property grid.
-                            get { return new RuntimeCodeTemplateInfo(); }
+                            get { return new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo(); }
                         }
 
                         [Category("1. Main Template Name")]
@@ -52,6 +52,14 @@ namespace _CodeSmith
                             DelegateControl renderControl = new DelegateControl();
                             renderControl.RenderMethod = new RenderMethod(__RenderMethod1);
                             Controls.Add(renderControl);
+                        }
+
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+                        {
+                            // The body of this region is the twin template's, at NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
+                            QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
+                            this.CopyPropertiesTo(template);
+                            template.Render(writer);
                         }
 
                         protected override void SetPropertyDefaults()

@@ -31,7 +31,7 @@ public partial class TestDynamicRootGenerated : TestCodeTemplate {
             get {
                 // Builds a RuntimeCodeTemplateInfo on every read, and this class refers to that
                 // nested type by name.
-                return new RuntimeCodeTemplateInfo();
+                return new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo();
             }
         }
         
@@ -61,6 +61,13 @@ public partial class TestDynamicRootGenerated : TestCodeTemplate {
             this.Controls.Add(control1);
         }
         
+        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
+            // The body of this region is the twin template's, at NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
+            QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
+            this.CopyPropertiesTo(template);
+            template.Render(writer);
+        }
+
         protected override void SetPropertyDefaults() {
         }
         

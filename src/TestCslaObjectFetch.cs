@@ -17,6 +17,32 @@ public partial class TestDynamicRootTemplate : TestCodeTemplate {
 public partial class TestDynamicRootGenerated : TestCodeTemplate {
 
     public partial class TestCslaObjectFetchTemplate : TestCodeTemplate {
+        private string _mainTemplateName;
+
+        [System.ComponentModel.Browsable(false)]
+        public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo {
+            get {
+                return new QuickStart_cst.NUnitTests.TestDynamicRootTemplate.TestDynamicRootGenerated.TestCslaObjectFetchTemplate.RuntimeCodeTemplateInfo();
+            }
+        }
+
+        [System.ComponentModel.Category("1. Main Template Name")]
+        [System.ComponentModel.Description("The name of the main template.")]
+        public string MainTemplateName {
+            get {
+                return _mainTemplateName;
+            }
+            set {
+                _mainTemplateName = value;
+                OnPropertyChanged("MainTemplateName");
+            }
+        }
+
+        protected override void CreateChildControls() {
+            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
+            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+            this.Controls.Add(__ctrl1);
+        }
         
         /// <summary>
         /// Returns a fixed per-template constant, so all instances hash equally.

@@ -18,6 +18,39 @@ namespace _CodeSmith
 				{
 					public partial class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate
 					{
+						private string _mainTemplateName;
+
+						[System.ComponentModel.Browsable(false)]
+						public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
+						{
+							get
+							{
+								return new QuickStart_cst.NUnitTests.TestEditableRootTemplate.TestEditableRoot.TestCslaObjectFetchTemplate.RuntimeCodeTemplateInfo();
+							}
+						}
+
+						[System.ComponentModel.Category("1. Main Template Name")]
+						[System.ComponentModel.Description("The name of the main template.")]
+						public string MainTemplateName
+						{
+							get
+							{
+								return _mainTemplateName;
+							}
+							set
+							{
+								_mainTemplateName = value;
+								OnPropertyChanged("MainTemplateName");
+							}
+						}
+
+						protected override void CreateChildControls()
+						{
+							CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
+							__ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+							this.Controls.Add(__ctrl1);
+						}
+
 						/// <summary>
 						/// Renders the fetch tests for one business class into the generated test
 						/// file. Four synchronous tests are always written. Four asynchronous tests

@@ -989,7 +989,7 @@ namespace _CodeSmith
 				{
 					get
 					{
-						return new QuickStart_cst.NUnitTests.TestDynamicRootTemplate.TestDynamicRoot.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo();	
+						return new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo();	
 					}
 				}
 
@@ -1019,6 +1019,14 @@ namespace _CodeSmith
                     DelegateControl delegateControl1 = new DelegateControl();
                     delegateControl1.RenderMethod = new RenderMethod(this.__RenderMethod1);
                     Controls.Add(delegateControl1);
+                }
+
+                private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+                {
+                    // The body of this region is the twin template's, at NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
+                    QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
+                    this.CopyPropertiesTo(template);
+                    template.Render(writer);
                 }
 
                 /// <summary>

@@ -126,5 +126,35 @@ namespace CodeSmith.QuickStart
 
         /// <summary>Names the generator in the head of each generated file.</summary>
         public string VersionInfo { get; set; } = "QuickStart templates " + typeof(TestCodeTemplate).Assembly.GetName().Version;
+
+        /// <summary>The primary key of the source table.</summary>
+        public PrimaryKeySchema PK
+        {
+            get { return SourceTable.PrimaryKey; }
+        }
+
+        /// <summary>Whether a key column holds text, so that a test gives it a string rather than a number.</summary>
+        public bool IsPKColumnString(ColumnSchema column)
+        {
+            return new CodeSmith.SchemaHelper.Member(column).DataType == "String";
+        }
+
+        /// <summary>Whether the object is fetched by one key value.</summary>
+        public bool HasSingleCriteria
+        {
+            get { return Entity.PrimaryKey.KeyMembers.Count == 1; }
+        }
+
+        /// <summary>The parameters of the criteria: the key members as variables, such as orderId.</summary>
+        public IEnumerable<string> CriteriaParameters
+        {
+            get { return Entity.PrimaryKey.KeyMembers.Select(m => m.VariableName); }
+        }
+
+        /// <summary>The class of the items a list holds.</summary>
+        public string InternalChildBusinessClassName
+        {
+            get { return ChildBusinessClassName; }
+        }
     }
 }
