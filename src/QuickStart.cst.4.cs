@@ -21,6 +21,41 @@ namespace _CodeSmith
         {
         public partial class TestCslaObjectFetchTemplate : TestCodeTemplate
         {
+        	private string _mainTemplateName;
+        	
+        	[Browsable(false)]
+        	public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
+        	{
+        		get { return new QuickStart_cst.NUnitTests.TestEditableChildListTemplate.TestEditableChildList.TestCslaObjectFetchTemplate.RuntimeCodeTemplateInfo(); }
+        	}
+        	
+        	[Category("1. Main Template Name")]
+        	[Description("The name of the main template.")]
+        	public string MainTemplateName
+        	{
+        		get { return _mainTemplateName; }
+        		set
+        		{
+        			_mainTemplateName = value;
+        			OnPropertyChanged("MainTemplateName");
+        		}
+        	}
+        	
+        	protected override void CreateChildControls()
+        	{
+        		CodeSmith.Engine.DelegateControl control = new CodeSmith.Engine.DelegateControl();
+        		control.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+        		this.Controls.Add(control);
+        	}
+        	
+        	private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+        	{
+        		// The body of this region is the twin template's, at NUnitTests.TestDynamicRootTemplate.TestDynamicRootGenerated.TestCslaObjectFetchTemplate.
+        		QuickStart_cst.NUnitTests.TestDynamicRootTemplate.TestDynamicRootGenerated.TestCslaObjectFetchTemplate template = this.Create<QuickStart_cst.NUnitTests.TestDynamicRootTemplate.TestDynamicRootGenerated.TestCslaObjectFetchTemplate>();
+        		this.CopyPropertiesTo(template);
+        		template.Render(writer);
+        	}
+        	
         	/// <summary>
         	/// Fixed per template type, shared with its nested info class.
         	/// </summary>
@@ -862,7 +897,7 @@ namespace _CodeSmith
         			// A new info object is created per read, as in the other templates.
         			return (new CodeSmith.Engine.ICodeTemplateInfo[]
         			{
-        				(new RuntimeCodeTemplateInfo())
+        				(new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo())
         			}
         			[0]);
         		}
@@ -889,6 +924,13 @@ namespace _CodeSmith
         		var __ctrl = new CodeSmith.Engine.DelegateControl();
         		__ctrl.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
         		Controls.Add(__ctrl);
+        	}
+        	private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+        	{
+        		// The body of this region is the twin template's, at NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
+        		QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
+        		this.CopyPropertiesTo(template);
+        		template.Render(writer);
         	}
         	protected override void SetPropertyDefaults()
         	{

@@ -293,13 +293,20 @@ namespace _CodeSmith {
         }
         
         /// <summary>
-        /// Writes every file of the quick start under Location: the sample web page.
+        /// Writes every file of the quick start under Location: the sample web page, and for
+        /// each table of the schema the test files of its editable child list.
         /// </summary>
         public override void Generate() {
             this.RegisterReferences();
             Web web = Create<Web>();
             this.CopyPropertiesTo(web);
             web.Generate();
+            foreach (TableSchema table in this.SourceDatabase.Tables) {
+                NUnitTests.TestEditableChildListTemplate listTests = Create<NUnitTests.TestEditableChildListTemplate>();
+                this.CopyPropertiesTo(listTests);
+                listTests.SourceTable = table;
+                listTests.Render(System.IO.TextWriter.Null);
+            }
         }
         
         protected override void CreateChildControls() {

@@ -410,7 +410,7 @@ namespace _CodeSmith {
                         
                         [Browsable(false)]
                         public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo {
-                            get { return new QuickStart_cst.NUnitTests.TestEditableChildListTemplate.TestEditableChildList.TestCslaObjectCreateTemplate.RuntimeCodeTemplateInfo(); }
+                            get { return new QuickStart_cst.NUnitTests.TestEditableRootListTemplate.TestEditableRootList.TestCslaObjectCreateTemplate.RuntimeCodeTemplateInfo(); }
                         }
                         
                         #endregion
@@ -435,6 +435,13 @@ namespace _CodeSmith {
                             DelegateControl __ctrl = new DelegateControl();
                             __ctrl.RenderMethod = new RenderMethod(__RenderMethod1);
                             Controls.Add(__ctrl);
+                        }
+                        
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
+                            // The body of this region is the twin template's, at NUnitTests.TestEditableRootListTemplate.TestEditableRootList.TestCslaObjectCreateTemplate.
+                            QuickStart_cst.NUnitTests.TestEditableRootListTemplate.TestEditableRootList.TestCslaObjectCreateTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableRootListTemplate.TestEditableRootList.TestCslaObjectCreateTemplate>();
+                            this.CopyPropertiesTo(template);
+                            template.Render(writer);
                         }
                         
                         #endregion
