@@ -16,6 +16,31 @@ namespace _CodeSmith
 				{
 					public partial class IsDirty : CodeSmith.QuickStart.EntityCodeTemplate
 					{
+						[Browsable(false)]
+						public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
+						{
+							get
+							{
+								return new QuickStart_cst.Entities.DynamicRootTemplate.DynamicRootGenerated.IsDirty.RuntimeCodeTemplateInfo();
+							}
+						}
+						
+						protected override void CreateChildControls()
+						{
+							DelegateControl control1 = new DelegateControl();
+							control1.RenderMethod = new RenderMethod(__RenderMethod1);
+							Controls.Add(control1);
+						}
+						
+						private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+						{
+							// The body of this region is the twin template's, at
+							// Entities.DynamicRootTemplate.DynamicRootGenerated.IsDirty.
+							QuickStart_cst.Entities.DynamicRootTemplate.DynamicRootGenerated.IsDirty template = this.Create<QuickStart_cst.Entities.DynamicRootTemplate.DynamicRootGenerated.IsDirty>();
+							this.CopyPropertiesTo(template);
+							template.Render(writer);
+						}
+						
 						public partial class RuntimeCodeTemplateInfo : CodeSmith.Engine.ICodeTemplateInfo
 						{
 							public string[] FileDependencies
@@ -80,7 +105,7 @@ namespace _CodeSmith
 							{
 								// Each read builds a fresh info object, so no state is shared
 								// between reads.
-								return new QuickStart_cst.Entities.EditableRootTemplate.EditableRootGenerated.Properties.RuntimeCodeTemplateInfo();
+								return new QuickStart_cst.Entities.DynamicRootTemplate.DynamicRootGenerated.Properties.RuntimeCodeTemplateInfo();
 							}
 						}
 						
@@ -99,6 +124,15 @@ namespace _CodeSmith
 						
 						protected override void SetUnknownDirectiveAttributes()
 						{
+						}
+						
+						private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+						{
+							// The body of this region is the twin template's, at
+							// Entities.DynamicRootTemplate.DynamicRootGenerated.Properties.
+							QuickStart_cst.Entities.DynamicRootTemplate.DynamicRootGenerated.Properties template = this.Create<QuickStart_cst.Entities.DynamicRootTemplate.DynamicRootGenerated.Properties>();
+							this.CopyPropertiesTo(template);
+							template.Render(writer);
 						}
 						
 					}

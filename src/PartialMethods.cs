@@ -151,7 +151,7 @@ namespace _CodeSmith
 
                             WriteSummaryText(writer, "when updating", "");
                             writer.WriteLine("        /// </summary>");
-                            WriteCancelParam(writer, "creation");
+                            WriteCancelParam(writer, "update");
                             writer.WriteLine("        partial void OnUpdating(ref bool cancel);");
                             writer.WriteLine();
 

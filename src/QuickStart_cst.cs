@@ -104,6 +104,75 @@ namespace _CodeSmith
                                 return 5443192;
                             }
                         }
+                        
+                        [System.ComponentModel.Browsable(false)]
+                        public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
+                        {
+                            get
+                            {
+                                return new QuickStart_cst.Entities.DynamicRootTemplate.DynamicRootGenerated.Constructor.RuntimeCodeTemplateInfo();
+                            }
+                        }
+                        
+                        protected override void CreateChildControls()
+                        {
+                            CodeSmith.Engine.DelegateControl __ctrl = new CodeSmith.Engine.DelegateControl();
+                            __ctrl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(__ctrl);
+                        }
+                        
+                        /// <summary>
+                        /// Writes the "Constructor(s)" region: a constructor that takes no
+                        /// arguments and does nothing, kept private so that objects are made
+                        /// through the factory methods. Silverlight's serializer can only create
+                        /// objects through a public constructor, so with Silverlight support that
+                        /// build gets a public one, under the same directives as the Exists region.
+                        /// </summary>
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+                        {
+                            writer.Write("        #region Constructor(s)");
+                            writer.WriteLine();
+                            writer.WriteLine();
+                            writer.Write("        /// <summary>");
+                            writer.WriteLine();
+                            writer.Write("        /// Creates a new instance of the <see cref=");
+                            writer.Write(System.Convert.ToChar(34));
+                            writer.Write(base.BusinessClassName);
+                            writer.Write(base.Entity.GenericProperty);
+                            writer.Write(System.Convert.ToChar(34));
+                            writer.Write("/> class; use the factory methods to create or fetch one.");
+                            writer.WriteLine();
+                            writer.Write("        /// </summary>");
+                            writer.WriteLine();
+                            if (base.IncludeSilverlightSupport)
+                            {
+                                writer.Write("#if !SILVERLIGHT");
+                                writer.WriteLine();
+                            }
+                            writer.Write("        private ");
+                            writer.Write(base.BusinessClassName);
+                            writer.Write("()");
+                            writer.WriteLine();
+                            if (base.IncludeSilverlightSupport)
+                            {
+                                writer.Write("#else");
+                                writer.WriteLine();
+                                writer.Write("        public ");
+                                writer.Write(base.BusinessClassName);
+                                writer.Write("()");
+                                writer.WriteLine();
+                                writer.Write("#endif");
+                                writer.WriteLine();
+                            }
+                            writer.Write("        {");
+                            writer.WriteLine();
+                            writer.Write("        }");
+                            writer.WriteLine();
+                            writer.WriteLine();
+                            writer.Write("        #endregion");
+                            writer.WriteLine();
+                            writer.WriteLine();
+                        }
                     }
                     
                     /// <summary>
@@ -784,6 +853,120 @@ namespace _CodeSmith
 
                         protected override void SetUnknownDirectiveAttributes()
                         {
+                        }
+                        
+                        /// <summary>
+                        /// Writes the "Properties" region. Each member gets a registered property
+                        /// named _«variable»Property, the name the rules and data access regions
+                        /// use, and a public property over it; with UseMemberVariables a private
+                        /// field _«variable» holds the value instead of the field manager. Each key
+                        /// member that is not an identity also keeps the value it was saved with
+                        /// (_original«Property», which the data access loads). Each association
+                        /// gets a child property, which the IsDirty region asks through
+                        /// FieldManager, so it is always kept by the field manager.
+                        /// </summary>
+                        private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+                        {
+                            writer.Write("        #region Properties");
+                            writer.WriteLine();
+                            writer.WriteLine();
+                            foreach (CodeSmith.SchemaHelper.Member member in base.Entity.Members)
+                            {
+                                // The database sets identity and row-version values, so their
+                                // properties have no setter.
+                                bool settable = !member.IsIdentity && member != base.Entity.RowVersionMember;
+                                this.WriteProperty(writer, "The " + member.ColumnName + " column.", "public", MemberType(member), member.PropertyName, member.PrivateMemberVariableName, settable, false);
+                            }
+                            foreach (CodeSmith.SchemaHelper.Member member in base.Entity.PrimaryKey.KeyMembers)
+                            {
+                                if (!member.IsIdentity)
+                                    this.WriteProperty(writer, "The value of " + member.PropertyName + " when the object was last fetched or saved.", "internal", MemberType(member), "Original" + member.PropertyName, "_original" + member.PropertyName, false, false);
+                            }
+                            // One object for a parent or a one-to-one child; a list of the child
+                            // class for one-to-many children.
+                            foreach (CodeSmith.SchemaHelper.Association association in System.Linq.Enumerable.Concat(base.Entity.AssociatedOneToZeroOrOne, base.Entity.AssociatedManyToOne))
+                                this.WriteProperty(writer, "The related " + association.Table.Name + ".", "public", CodeSmith.Engine.StringUtil.ToPascalCase(association.Table.Name), association.PropertyName, association.PrivateMemberVariableName, false, true);
+                            foreach (CodeSmith.SchemaHelper.Association association in base.Entity.AssociatedOneToMany)
+                                this.WriteProperty(writer, "The related " + association.Table.Name + " rows.", "public", CodeSmith.Engine.StringUtil.ToPascalCase(association.Table.Name) + "List", association.PropertyName, association.PrivateMemberVariableName, false, true);
+                            writer.Write("        #endregion");
+                            writer.WriteLine();
+                            writer.WriteLine();
+                        }
+                        
+                        /// <summary>
+                        /// The member's type; a nullable column of a value type gives a nullable
+                        /// type, such as System.Int32?.
+                        /// </summary>
+                        private static string MemberType(CodeSmith.SchemaHelper.Member member)
+                        {
+                            System.Type type = System.Type.GetType(member.SystemType);
+                            if (member.IsNullable && type != null && type.IsValueType)
+                                return member.SystemType + "?";
+                            return member.SystemType;
+                        }
+                        
+                        /// <summary>
+                        /// Writes one registered property and the property over it, named name;
+                        /// field is the name of its private field, and of its registered property
+                        /// with "Property" after it. A child's value is always in the field
+                        /// manager; other values are in the private field when UseMemberVariables
+                        /// is set.
+                        /// </summary>
+                        private void WriteProperty(System.IO.TextWriter writer, string summary, string access, string type, string name, string field, bool settable, bool child)
+                        {
+                            bool inField = base.UseMemberVariables && !child;
+                            writer.Write("        private static readonly PropertyInfo<");
+                            writer.Write(type);
+                            writer.Write("> ");
+                            writer.Write(field);
+                            writer.Write("Property = RegisterProperty<");
+                            writer.Write(type);
+                            writer.Write(">(p => p.");
+                            writer.Write(name);
+                            writer.Write(child ? ", RelationshipTypes.Child" : inField ? ", RelationshipTypes.PrivateField" : "");
+                            writer.Write(");");
+                            writer.WriteLine();
+                            if (inField)
+                            {
+                                writer.Write("        private ");
+                                writer.Write(type);
+                                writer.Write(" ");
+                                writer.Write(field);
+                                writer.Write(";");
+                                writer.WriteLine();
+                            }
+                            writer.Write("        /// <summary>");
+                            writer.WriteLine();
+                            writer.Write("        /// ");
+                            writer.Write(summary);
+                            writer.WriteLine();
+                            writer.Write("        /// </summary>");
+                            writer.WriteLine();
+                            writer.Write("        ");
+                            writer.Write(access);
+                            writer.Write(" ");
+                            writer.Write(type);
+                            writer.Write(" ");
+                            writer.Write(name);
+                            writer.WriteLine();
+                            writer.Write("        {");
+                            writer.WriteLine();
+                            writer.Write("            get { return GetProperty(");
+                            writer.Write(field);
+                            writer.Write(inField ? "Property, " + field : "Property");
+                            writer.Write("); }");
+                            writer.WriteLine();
+                            if (settable)
+                            {
+                                writer.Write("            set { SetProperty(");
+                                writer.Write(field);
+                                writer.Write(inField ? "Property, ref " + field : "Property");
+                                writer.Write(", value); }");
+                                writer.WriteLine();
+                            }
+                            writer.Write("        }");
+                            writer.WriteLine();
+                            writer.WriteLine();
                         }
                     }
                 }
