@@ -8,6 +8,23 @@ namespace _CodeSmith {
                 public partial class SwitchableObjectDataAccessLinqToSQL : CodeSmith.QuickStart.EntityCodeTemplate {
 
                     public partial class ChildCreate : CodeSmith.QuickStart.EntityCodeTemplate {
+
+                        public ChildCreate() {
+                        }
+
+                        [System.ComponentModel.Browsable(false)]
+                        public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo {
+                            get {
+                                return new ChildCreate.RuntimeCodeTemplateInfo();
+                            }
+                        }
+
+                        protected override void CreateChildControls() {
+                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
+                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(__ctrl1);
+                        }
+
                         /// <summary>
                         /// Writes the body of the generated child-create method: cancel hook, new
                         /// Guid keys, rule check, then the created hook, in that order.
@@ -646,7 +663,9 @@ namespace _CodeSmith {
                         [System.ComponentModel.Browsable(false)]
                         public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo {
                             get {
-                                return new ChildUpdate.RuntimeCodeTemplateInfo();
+                                // The info of this template is the twin's, at
+                                // Entities.EditableChildTemplate.EditableChildDataAccessLinqToSQL.ChildUpdate.
+                                return new QuickStart_cst.Entities.EditableChildTemplate.EditableChildDataAccessLinqToSQL.ChildUpdate.RuntimeCodeTemplateInfo();
                             }
                         }
 

@@ -20,6 +20,40 @@ namespace _CodeSmith
 					{
 						
 						/// <summary>
+						/// Initializes a new instance of the QuickStart_cst.Entities.EditableChildTemplate.EditableChildDataAccessLinqToSQL.ChildInsert class.
+						/// </summary>
+						public ChildInsert()
+						{
+						}
+						
+						[global::System.ComponentModel.Browsable(false)]
+						public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
+						{
+							get
+							{
+								// The info of this template is the twin's, at
+								// Entities.SwitchableObjectTemplate.SwitchableObjectDataAccessLinqToSQL.ChildInsert.
+								return new QuickStart_cst.Entities.SwitchableObjectTemplate.SwitchableObjectDataAccessLinqToSQL.ChildInsert.RuntimeCodeTemplateInfo();
+							}
+						}
+						
+						protected override void CreateChildControls()
+						{
+							CodeSmith.Engine.DelegateControl delegate1 = new CodeSmith.Engine.DelegateControl();
+							delegate1.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
+							this.Controls.Add(delegate1);
+						}
+						
+						private void __RenderMethod1(global::System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+						{
+							// The body of this region is the twin template's, at
+							// Entities.SwitchableObjectTemplate.SwitchableObjectDataAccessLinqToSQL.ChildInsert.
+							QuickStart_cst.Entities.SwitchableObjectTemplate.SwitchableObjectDataAccessLinqToSQL.ChildInsert template = this.Create<QuickStart_cst.Entities.SwitchableObjectTemplate.SwitchableObjectDataAccessLinqToSQL.ChildInsert>();
+							this.CopyPropertiesTo(template);
+							template.Render(writer);
+						}
+						
+						/// <summary>
 						/// Runtime information for this CodeSmith Template.
 						/// </summary>
 						/// <remarks>
@@ -227,7 +261,7 @@ namespace _CodeSmith
 							// The copy-values block from the schema helper goes inside the else
 							// branch. The trailing 5 is passed as the indentation level for that
 							// block.
-							writer.Write(base.Entity.MembersUpdateInsert.BuildLinqToSQLCommandParameters(false, true, true, 5));
+							writer.Write(CodeSmith.SchemaHelper.MemberCollectionExtensions.BuildLinqToSQLCommandParameters(base.Entity.MembersUpdateInsert, false, true, true, 5));
 							writer.WriteLine();
 							writer.Write("\t\t\t\t//Map(item);");
 							writer.WriteLine();
@@ -856,6 +890,68 @@ namespace _CodeSmith
 					
 					protected override void SetUnknownDirectiveAttributes()
 					{
+					}
+					
+					/// <summary>
+					/// The procedure of the table for an action, such as [dbo].[Order_Insert].
+					/// </summary>
+					private string ProcedureName(string action)
+					{
+						return "[" + base.Entity.Table.Owner + "].[" + base.Entity.Table.Name + "_" + action + "]";
+					}
+					
+					/// <summary>
+					/// Writes the same methods as the LINQ to SQL data access beside it (ChildInsert,
+					/// ChildUpdate, DataPortalDelete), each calling the table's stored procedure
+					/// with the parameters the procedure script declares.
+					/// </summary>
+					private void __RenderMethod1(global::System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+					{
+						CodeSmith.SchemaHelper.Entity entity = base.Entity;
+						bool useMemberVariables = base.UseMemberVariables;
+						// The insert procedure hands back the row version and the Guid or identity
+						// keys that are not foreign keys; every other column goes in.
+						QuickStart_cst.Entities.SwitchableObjectTemplate.SwitchableObjectDataAccessParameterized.WriteMethod(writer, "private void Child_Insert()", w =>
+							QuickStart_cst.Entities.SwitchableObjectTemplate.SwitchableObjectDataAccessParameterized.WriteInsert(w, entity, useMemberVariables, "\"" + ProcedureName("Insert") + "\"", true,
+								m => m.IsRowVersion || (m.IsPrimaryKey && (m.SystemType == "System.Guid" || m.IsIdentity) && !m.Column.IsForeignKeyMember)));
+						QuickStart_cst.Entities.SwitchableObjectTemplate.SwitchableObjectDataAccessParameterized.WriteMethod(writer, "private void Child_Update()", w =>
+							QuickStart_cst.Entities.SwitchableObjectTemplate.SwitchableObjectDataAccessParameterized.WriteUpdate(w, entity, useMemberVariables, "\"" + ProcedureName("Update") + "\"", true));
+						QuickStart_cst.Entities.SwitchableObjectTemplate.SwitchableObjectDataAccessParameterized.WriteMethod(writer, "private void DataPortal_Delete(" + base.CriteriaClassName + " criteria)", w =>
+						{
+							QuickStart_cst.Entities.SwitchableObjectTemplate.SwitchableObjectDataAccessParameterized.WriteCommandStart(w, "OnDeleting(criteria, ref cancel);", "\"" + ProcedureName("Delete") + "\"", true);
+							foreach (CodeSmith.SchemaHelper.Member member in entity.PrimaryKey.KeyMembers)
+								QuickStart_cst.Entities.SwitchableObjectTemplate.SwitchableObjectDataAccessParameterized.WriteParameter(w, member, "criteria.");
+							w.WriteLine("                    command.ExecuteNonQuery();");
+							w.WriteLine("                }");
+							QuickStart_cst.Entities.SwitchableObjectTemplate.SwitchableObjectDataAccessParameterized.WriteCommandEnd(w, "OnDeleted();");
+						});
+					}
+					
+					/// <summary>
+					/// Runtime information for this template.
+					/// </summary>
+					public class RuntimeCodeTemplateInfo : CodeSmith.Engine.ICodeTemplateInfo
+					{
+						
+						internal RuntimeCodeTemplateInfo()
+						{
+						}
+						
+						public string Description
+						{
+							get
+							{
+								return @"CSLA Map";
+							}
+						}
+						
+						public string FileName
+						{
+							get
+							{
+								return @"EditableChild.DataAccess.StoredProcedures.cst";
+							}
+						}
 					}
 				}
 			}

@@ -15,12 +15,71 @@ namespace _CodeSmith
 		{
 			public partial class EditableRootTemplate
 			{
-				public partial class EditableRootDataAccessLinqToSQL
+				public partial class EditableRootDataAccessLinqToSQL : EntityCodeTemplate
 				{
-					public partial class MapLinqToSQL
+					/// <summary>
+					/// Emits the body of the map method: copies each column of the fetched row
+					/// onto this object, between the mapping hooks.
+					/// </summary>
+					public partial class MapLinqToSQL : EntityCodeTemplate
 					{
-						public partial class RuntimeCodeTemplateInfo
+						public MapLinqToSQL()
 						{
+						}
+
+						[Browsable(false)]
+						public override ICodeTemplateInfo CodeTemplateInfo
+						{
+							get { return new MapLinqToSQL.RuntimeCodeTemplateInfo(); }
+						}
+
+						protected override void CreateChildControls()
+						{
+							DelegateControl renderControl = new DelegateControl();
+							renderControl.RenderMethod = new RenderMethod(__RenderMethod1);
+							Controls.Add(renderControl);
+						}
+
+						private void __RenderMethod1(TextWriter writer, Control control)
+						{
+							writer.WriteLine("            bool cancel = false;");
+							writer.WriteLine("            OnMapping(ref cancel);");
+							writer.WriteLine("            if (cancel) return;");
+							writer.WriteLine();
+
+							// Every member is loaded from the row's property of the same name, in
+							// the storage style UseMemberVariables picks, as in DataPortalCreate;
+							// the row holds byte arrays as Binary, so they are turned back with
+							// ToArray.
+							foreach (Member member in Entity.Members)
+							{
+								string value = "item." + member.PropertyName + (member.HasByteArrayColumn() ? ".ToArray()" : "");
+								if (UseMemberVariables)
+									writer.WriteLine("            " + member.PrivateMemberVariableName + " = " + value + ";");
+								else
+									writer.WriteLine("            LoadProperty(" + member.PrivateMemberVariableName + "Property, " + value + ");");
+							}
+
+							writer.WriteLine();
+							writer.WriteLine("            OnMapped();");
+						}
+
+						public partial class RuntimeCodeTemplateInfo : ICodeTemplateInfo
+						{
+							internal RuntimeCodeTemplateInfo()
+							{
+							}
+
+							public string Description
+							{
+								get { return "CSLA Map"; }
+							}
+
+							public string FileName
+							{
+								get { return "MapLinqToSQL.cst"; }
+							}
+
 							public override int GetHashCode()
 							{
 								return 46378133;
@@ -501,24 +560,22 @@ namespace _CodeSmith
 							{
 								if (Entity.HasRowVersionMember)
 								{
-									// In the row-version path, non-identity key members are loaded
-									// back from the new row before SubmitChanges; identity members
-									// are skipped here and loaded only after submit, when the
-									// database has assigned them.
+									// In the row-version path, non-identity key members are copied
+									// onto the new row before SubmitChanges; identity members are
+									// skipped here and loaded only after submit, when the database
+									// has assigned them.
 									foreach (Member member in Entity.PrimaryKey.KeyMembers)
 									{
 										if (member.IsIdentity)
 											continue;
 
-										writer.Write("\t\t\tLoadProperty(" + member.PrivateMemberVariableName + "Property, ");
-										// Byte-array columns go through LinqToSQLHelper.GetBinary
-										// on this object's property instead of reading the row's
-										// column, so the loaded value comes from the business
-										// object, not the database.
+										writer.Write("\t\t\t\t\titem." + member.PropertyName + " = ");
+										// Byte-array columns go through LinqToSQLHelper.GetBinary,
+										// as the non-key members below do.
 										if (!member.HasByteArrayColumn())
-											writer.Write("item." + member.ColumnName + ");");
+											writer.Write("this." + member.PropertyName + ";");
 										else
-											writer.Write("LinqToSQLHelper.GetBinary(this." + member.PropertyName + "));");
+											writer.Write("LinqToSQLHelper.GetBinary(this." + member.PropertyName + ");");
 										writer.WriteLine();
 									}
 								}
@@ -771,6 +828,76 @@ namespace _CodeSmith
 
 						protected override void SetUnknownDirectiveAttributes()
 						{
+						}
+
+						private string TableName
+						{
+							get { return StringUtil.ToPascalCase(((NamedObjectBase)Entity.Table).Name); }
+						}
+
+						/// <summary>
+						/// Emits the update body: finds the stored row by its key, copies the
+						/// object's non-key values onto it, submits it and saves children.
+						/// </summary>
+						private void __RenderMethod1(TextWriter writer, Control control)
+						{
+							writer.WriteLine("\t\t\t//LinqToSQL Modification");
+							writer.WriteLine("\t\t\tbool cancel = false;");
+							writer.WriteLine("            OnUpdating(ref cancel);");
+							writer.WriteLine("            if (cancel) return;");
+							writer.WriteLine("\t\t\t");
+							writer.WriteLine("\t\t\t// Get " + TableName + " data for a single criteria");
+							writer.WriteLine("            using (var ctx = ContextManager<DAL.PetshopDataContext>.GetManager(LinqToSQLHelper.ConnectionString, true))");
+							writer.WriteLine("\t\t\t{");
+
+							// The row is looked up by the key it was inserted with: an identity key
+							// by its value, any other key by the original value that the insert
+							// recorded, read in the storage style UseMemberVariables picks.
+							string keyArguments = "";
+							foreach (Member member in Entity.PrimaryKey.KeyMembers)
+							{
+								if (keyArguments.Length > 0)
+									keyArguments += ", ";
+								if (member.IsIdentity)
+									keyArguments += "this." + member.PropertyName;
+								else if (UseMemberVariables)
+									keyArguments += "_original" + member.PropertyName;
+								else
+									keyArguments += "ReadProperty(_original" + member.PropertyName + "Property)";
+							}
+							writer.WriteLine("\t\t\t\tDAL." + TableName + " item = ctx.DataContext." + TableName + ".GetByKey(" + keyArguments + ");");
+							writer.WriteLine("\t\t\t\t");
+							writer.WriteLine("\t\t\t\tusing (BypassPropertyChecks)");
+							writer.WriteLine("\t\t\t\t{");
+							// Keys stay as the row has them; identity and row-version members are
+							// the database's to set.
+							writer.WriteLine(MemberCollectionExtensions.BuildLinqToSQLCommandParameters(Entity.MembersUpdateInsert, false, true, true, 5));
+							writer.WriteLine("\t\t\t\t}");
+							writer.WriteLine("\t\t\t");
+							writer.WriteLine("            \tctx.DataContext.SubmitChanges();");
+
+							if (Entity.AssociatedToManyUnion.Count > 0 || Entity.AssociatedManyToOne.Count > 0)
+								writer.WriteLine("\t\t\t\tFieldManager.UpdateChildren(this);");
+
+							writer.WriteLine("\t\t\t\tOnUpdated();");
+							writer.WriteLine("\t\t\t}");
+						}
+
+						public class RuntimeCodeTemplateInfo : ICodeTemplateInfo
+						{
+							internal RuntimeCodeTemplateInfo()
+							{
+							}
+
+							public string Description
+							{
+								get { return "CSLA Map"; }
+							}
+
+							public string FileName
+							{
+								get { return "DataPortalUpdate.LinqToSQL.cst"; }
+							}
 						}
 					}
 				}
