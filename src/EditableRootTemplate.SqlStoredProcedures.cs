@@ -48,7 +48,7 @@ namespace _CodeSmith
                         get
                         {
                             // A new info object is returned on every read rather than cached.
-                            return new RuntimeCodeTemplateInfo();
+                            return new QuickStart_cst.DataAccess.SqlStoredProcedures.RuntimeCodeTemplateInfo();
                         }
                     }
 

@@ -293,13 +293,20 @@ namespace _CodeSmith {
         }
         
         /// <summary>
-        /// Writes every file of the quick start under Location: the sample web page.
+        /// Writes every file of the quick start under Location: the sample web page and, for each
+        /// table, its stored-procedure script.
         /// </summary>
         public override void Generate() {
             this.RegisterReferences();
             Web web = Create<Web>();
             this.CopyPropertiesTo(web);
             web.Generate();
+            foreach (SchemaExplorer.TableSchema table in this.SourceDatabase.Tables) {
+                DataAccess.SqlStoredProcedures procedures = Create<DataAccess.SqlStoredProcedures>();
+                this.CopyPropertiesTo(procedures);
+                procedures.SourceTable = table;
+                procedures.RenderToFile(System.IO.Path.Combine(this.Location, table.Name + ".StoredProcedures.sql"), true);
+            }
         }
         
         protected override void CreateChildControls() {

@@ -18,7 +18,7 @@ namespace _CodeSmith {
                     [System.ComponentModel.Browsable(false)]
                     public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo {
                         get {
-                            return new QuickStart_cst.Entities.DynamicRootTemplate.SqlStoredProcedures.RuntimeCodeTemplateInfo();
+                            return new QuickStart_cst.DataAccess.SqlStoredProcedures.RuntimeCodeTemplateInfo();
                         }
                     }
                     private void cn_InfoMessage(object sender, System.Data.SqlClient.SqlInfoMessageEventArgs ex) {
@@ -35,6 +35,12 @@ namespace _CodeSmith {
                         CodeSmith.Engine.DelegateControl control0 = new CodeSmith.Engine.DelegateControl();
                         control0.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
                         this.Controls.Add(control0);
+                    }
+                    private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
+                        // The body of this region is the twin template's, at Entities.EditableRootTemplate.SqlStoredProcedures.
+                        QuickStart_cst.Entities.EditableRootTemplate.SqlStoredProcedures template = this.Create<QuickStart_cst.Entities.EditableRootTemplate.SqlStoredProcedures>();
+                        this.CopyPropertiesTo(template);
+                        template.Render(writer);
                     }
                     protected override void SetPropertyDefaults() {
                     }

@@ -30,6 +30,24 @@ namespace _CodeSmith
 				/// </summary>
 				public class SqlStoredProcedures : DataCodeTemplate
 				{
+					[System.ComponentModel.Browsable(false)]
+					public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
+					{
+						get
+						{
+							return new QuickStart_cst.DataAccess.SqlStoredProcedures.RuntimeCodeTemplateInfo();
+						}
+					}
+
+					protected override void CreateChildControls()
+					{
+						this.Controls.Add(new CodeSmith.Engine.DelegateControl()
+						{
+							RenderMethod = new CodeSmith.Engine.RenderMethod(
+								__RenderMethod1)
+						});
+					}
+
 					/// <summary>
 					/// Renders the stored procedure script.
 					/// </summary>

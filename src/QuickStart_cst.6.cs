@@ -13,6 +13,17 @@ namespace _CodeSmith {
     public partial class Entities : CodeSmith.QuickStart.EntityMasterCodeTemplate {
     public partial class ReadOnlyChildTemplate : CodeSmith.QuickStart.EntityCodeTemplate {
     public partial class SqlStoredProcedures : CodeSmith.QuickStart.DataCodeTemplate {
+    [System.ComponentModel.Browsable(false)]
+    public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo {
+        get {
+            return new QuickStart_cst.DataAccess.SqlStoredProcedures.RuntimeCodeTemplateInfo();
+        }
+    }
+    protected override void CreateChildControls() {
+        CodeSmith.Engine.DelegateControl control0 = new CodeSmith.Engine.DelegateControl();
+        control0.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
+        this.Controls.Add(control0);
+    }
     /// <summary>
     /// Writes one SQL Server script for SourceTable: drops of the four procedures, then insert,
     /// update, delete and select procedures, each in its own transaction guarded by the #tmpErrors

@@ -23,7 +23,7 @@ namespace _CodeSmith {
                     public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo {
                         get {
                             // Returns a new info object on every access rather than caching one.
-                            return new QuickStart_cst.Entities.SwitchableObjectTemplate.SqlStoredProcedures.RuntimeCodeTemplateInfo();
+                            return new QuickStart_cst.DataAccess.SqlStoredProcedures.RuntimeCodeTemplateInfo();
                         }
                     }
                     protected override void CreateChildControls() {
@@ -32,6 +32,12 @@ namespace _CodeSmith {
                         // to Controls, the template would produce no output.
                         renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
                         base.Controls.Add((CodeSmith.Engine.Control)renderControl);
+                    }
+                    private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
+                        // The body of this region is the twin template's, at Entities.EditableRootTemplate.SqlStoredProcedures.
+                        QuickStart_cst.Entities.EditableRootTemplate.SqlStoredProcedures template = this.Create<QuickStart_cst.Entities.EditableRootTemplate.SqlStoredProcedures>();
+                        this.CopyPropertiesTo(template);
+                        template.Render(writer);
                     }
                     protected override void SetPropertyDefaults() {
                     }

@@ -14,6 +14,24 @@ namespace _CodeSmith
         {
             public partial class SqlStoredProcedures : CodeSmith.QuickStart.DataCodeTemplate
             {
+                [System.ComponentModel.Browsable(false)]
+                public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
+                {
+                    get
+                    {
+                        return new RuntimeCodeTemplateInfo();
+                    }
+                }
+
+                protected override void CreateChildControls()
+                {
+                    this.Controls.Add(new CodeSmith.Engine.DelegateControl()
+                    {
+                        RenderMethod = new CodeSmith.Engine.RenderMethod(
+                            __RenderMethod1)
+                    });
+                }
+
                 /// <summary>
                 /// Writes a deployment script with one guarded transaction block per procedure, in
                 /// the order insert, update, delete, select. Each block is separated by GO, so
