@@ -103,7 +103,7 @@ namespace CodeSmith.QuickStart
             IEnumerable<ColumnSchema> declared = columns.Where(c => isOptional || !CodeSmith.SchemaHelper.Entity.IsRowVersionColumn(c))
                 .Where(c => !keysAndUpdatesOnly || c.IsPrimaryKeyMember || !IsIdentityColumn(c));
             foreach (var entry in declared.AsIndexedEnumerable())
-                GenerateParameter(entry.Value, indentLevel, false, entry.IsLast && !trailingComma, isOutput, true, isOptional);
+                GenerateParameter(entry.Value, indentLevel, false, entry.IsLast, isOutput, true, isOptional);
             if (trailingComma && declared.Any()) Response.Write(",");
         }
 
