@@ -293,8 +293,8 @@ namespace _CodeSmith {
         }
         
         /// <summary>
-        /// Writes every file of the quick start under Location: the sample web page, and for
-        /// each table of the schema the test files of its editable child list.
+        /// Writes every file of the quick start under Location: the sample web page and, for each
+        /// table, its stored-procedure script and the test files of its editable child list.
         /// </summary>
         public override void Generate() {
             this.RegisterReferences();
@@ -302,6 +302,10 @@ namespace _CodeSmith {
             this.CopyPropertiesTo(web);
             web.Generate();
             foreach (TableSchema table in this.SourceDatabase.Tables) {
+                DataAccess.SqlStoredProcedures procedures = Create<DataAccess.SqlStoredProcedures>();
+                this.CopyPropertiesTo(procedures);
+                procedures.SourceTable = table;
+                procedures.RenderToFile(System.IO.Path.Combine(this.Location, table.Name + ".StoredProcedures.sql"), true);
                 NUnitTests.TestEditableChildListTemplate listTests = Create<NUnitTests.TestEditableChildListTemplate>();
                 this.CopyPropertiesTo(listTests);
                 listTests.SourceTable = table;

@@ -208,10 +208,10 @@ namespace CodeSmith.Engine
         {
             path = path.Replace('\\', Path.DirectorySeparatorChar);
             if (File.Exists(path) && !overwrite) return;
+            string output = RenderToString();
             string folder = Path.GetDirectoryName(path);
             if (!string.IsNullOrEmpty(folder)) Directory.CreateDirectory(folder);
-            using (var writer = new StreamWriter(path))
-                Render(writer);
+            File.WriteAllText(path, output);
         }
 
         public event EventHandler<string> PropertyChanged;
