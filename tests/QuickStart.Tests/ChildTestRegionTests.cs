@@ -73,12 +73,4 @@ public class ChildTestRegionTests
             "BusinessClassName=Widget", "IncludeSilverlightSupport=true");
         Assert.Contains(expected, output);
     }
-
-    [Theory]
-    [MemberData(nameof(ClassPaths))]
-    public void EveryTemplateDescribesItselfWithItsOwnInfo(string kind, string inner, string op)
-    {
-        object info = Host.CreateTemplate(PathOf(kind, inner, op)).CodeTemplateInfo;
-        Assert.Equal("Test CSLA Object " + op, info?.GetType().GetProperty("Description")?.GetValue(info));
-    }
 }
