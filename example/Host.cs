@@ -11,6 +11,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text.Json;
 using CodeSmith.Engine;
+using CodeSmith.QuickStart;
 using SchemaExplorer;
 
 public static class Host
@@ -32,8 +33,8 @@ public static class Host
             DatabaseSchema database = LoadSchema(args[0]);
             IEnumerable<string> settings = args.Skip(1);
             string path = settings.FirstOrDefault(a => !a.Contains('='));
-            CodeTemplate template = CreateTemplate(path);
-            SetProperty(template, "SourceDatabase", database, database);
+            QuickStartCodeTemplate template = CreateTemplate(path);
+            template.SourceDatabase = database;
             foreach (string setting in settings.Where(a => a.Contains('=')))
             {
                 int split = setting.IndexOf('=');
@@ -52,27 +53,23 @@ public static class Host
     }
 
     /// <summary>The template at a nested class path such as DataAccess.SqlStoredProcedures; none gives the main template.</summary>
-    public static CodeTemplate CreateTemplate(string path)
+    private static QuickStartCodeTemplate CreateTemplate(string path)
     {
         string name = "_CodeSmith.QuickStart_cst" + (string.IsNullOrEmpty(path) ? "" : "+" + path.Replace('.', '+'));
         Type type = typeof(_CodeSmith.QuickStart_cst).Assembly.GetType(name);
-        if (type == null || type.IsAbstract || !typeof(CodeTemplate).IsAssignableFrom(type))
+        if (type == null || type.IsAbstract || !typeof(QuickStartCodeTemplate).IsAssignableFrom(type))
             throw new ArgumentException("No template " + path + ".");
-        return (CodeTemplate)Activator.CreateInstance(type);
+        return (QuickStartCodeTemplate)Activator.CreateInstance(type);
     }
 
-    private static void SetProperty(CodeTemplate template, string name, object value, DatabaseSchema database)
+    private static void SetProperty(CodeTemplate template, string name, string text, DatabaseSchema database)
     {
         PropertyInfo property = template.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
         if (property == null || property.GetSetMethod() == null)
-        {
-            if (value is DatabaseSchema) return;
             throw new ArgumentException("The template has no property " + name + ".");
-        }
         Type type = property.PropertyType;
-        string text = value as string;
-        if (text == null || type == typeof(string))
-            property.SetValue(template, value);
+        if (type == typeof(string))
+            property.SetValue(template, text);
         else if (type == typeof(TableSchema))
             property.SetValue(template, database[text] ?? throw new ArgumentException("The schema has no table " + text + "."));
         else if (type.IsEnum)
@@ -85,7 +82,7 @@ public static class Host
     /// Reads a schema file: a database name and its tables, each with an owner, columns (name,
     /// type, size, nullable, identity), a primary key and foreign keys.
     /// </summary>
-    public static DatabaseSchema LoadSchema(string file)
+    private static DatabaseSchema LoadSchema(string file)
     {
         using (JsonDocument document = JsonDocument.Parse(File.ReadAllText(file)))
         {
@@ -112,7 +109,7 @@ public static class Host
                 }
                 if (item.TryGetProperty("primaryKey", out JsonElement key))
                 {
-                    table.PrimaryKey = new PrimaryKeySchema { Name = "PK_" + table.Name, Table = table };
+                    table.PrimaryKey = new PrimaryKeySchema { Name = "PK_" + table.Name };
                     table.PrimaryKey.MemberColumns.AddRange(Columns(table, key));
                 }
                 database.Tables.Add(table);
@@ -126,8 +123,6 @@ public static class Host
                     TableSchema parent = database[Text(k, "references")] ?? throw new ArgumentException("No table " + Text(k, "references") + ".");
                     var foreignKey = new TableKeySchema { Name = "FK_" + table.Name + "_" + parent.Name, ForeignKeyTable = table, PrimaryKeyTable = parent };
                     foreignKey.ForeignKeyMemberColumns.AddRange(Columns(table, k.GetProperty("columns")));
-                    foreignKey.PrimaryKeyMemberColumns.AddRange(k.TryGetProperty("referencedColumns", out JsonElement referenced)
-                        ? Columns(parent, referenced) : parent.PrimaryKey.MemberColumns);
                     table.ForeignKeys.Add(foreignKey);
                 }
             }

@@ -105,8 +105,6 @@ namespace SchemaExplorer
 
     public class PrimaryKeySchema : CodeSmith.Core.Collections.NamedObjectBase
     {
-        public TableSchema Table { get; set; }
-
         public List<MemberColumnSchema> MemberColumns { get; } = new List<MemberColumnSchema>();
     }
 
@@ -118,7 +116,5 @@ namespace SchemaExplorer
         public List<MemberColumnSchema> ForeignKeyMemberColumns { get; } = new List<MemberColumnSchema>();
 
         public TableSchema PrimaryKeyTable { get; set; }
-
-        public List<MemberColumnSchema> PrimaryKeyMemberColumns { get; } = new List<MemberColumnSchema>();
     }
 }

@@ -142,15 +142,12 @@ namespace CodeSmith.SchemaHelper
     /// <summary>A link to another entity through a foreign key.</summary>
     public class Association
     {
-        public Association(TableKeySchema key, TableSchema associated, bool toMany)
+        public Association(TableSchema associated, bool toMany)
         {
-            Key = key;
             Table = associated;
             string name = CodeSmith.Engine.StringUtil.ToPascalCase(associated.Name);
             PropertyName = toMany ? Entity.Plural(name) : name;
         }
-
-        public TableKeySchema Key { get; private set; }
 
         /// <summary>The table at the other end.</summary>
         public TableSchema Table { get; private set; }
@@ -217,19 +214,19 @@ namespace CodeSmith.SchemaHelper
         /// <summary>Parents: the tables this table's foreign keys point at.</summary>
         public AssociationCollection AssociatedManyToOne
         {
-            get { return new AssociationCollection(Table.ForeignKeys.Select(k => new Association(k, k.PrimaryKeyTable, false))); }
+            get { return new AssociationCollection(Table.ForeignKeys.Select(k => new Association(k.PrimaryKeyTable, false))); }
         }
 
         /// <summary>Children whose key is also their foreign key to this table.</summary>
         public AssociationCollection AssociatedOneToZeroOrOne
         {
-            get { return new AssociationCollection(ChildKeys(true).Select(k => new Association(k, k.ForeignKeyTable, false))); }
+            get { return new AssociationCollection(ChildKeys(true).Select(k => new Association(k.ForeignKeyTable, false))); }
         }
 
         /// <summary>Children that hold a foreign key to this table beside their own key.</summary>
         public AssociationCollection AssociatedOneToMany
         {
-            get { return new AssociationCollection(ChildKeys(false).Select(k => new Association(k, k.ForeignKeyTable, true))); }
+            get { return new AssociationCollection(ChildKeys(false).Select(k => new Association(k.ForeignKeyTable, true))); }
         }
 
         /// <summary>Every association that leads to a collection.</summary>
