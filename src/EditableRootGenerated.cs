@@ -36,9 +36,7 @@ namespace _CodeSmith
 						{
 							// The body of this region is the twin template's, at
 							// Entities.DynamicRootTemplate.DynamicRootGenerated.IsDirty.
-							QuickStart_cst.Entities.DynamicRootTemplate.DynamicRootGenerated.IsDirty template = this.Create<QuickStart_cst.Entities.DynamicRootTemplate.DynamicRootGenerated.IsDirty>();
-							this.CopyPropertiesTo(template);
-							template.Render(writer);
+							QuickStart_cst.RenderTwin<QuickStart_cst.Entities.DynamicRootTemplate.DynamicRootGenerated.IsDirty>(this, writer);
 						}
 						
 						public partial class RuntimeCodeTemplateInfo : CodeSmith.Engine.ICodeTemplateInfo
@@ -130,9 +128,7 @@ namespace _CodeSmith
 						{
 							// The body of this region is the twin template's, at
 							// Entities.DynamicRootTemplate.DynamicRootGenerated.Properties.
-							QuickStart_cst.Entities.DynamicRootTemplate.DynamicRootGenerated.Properties template = this.Create<QuickStart_cst.Entities.DynamicRootTemplate.DynamicRootGenerated.Properties>();
-							this.CopyPropertiesTo(template);
-							template.Render(writer);
+							QuickStart_cst.RenderTwin<QuickStart_cst.Entities.DynamicRootTemplate.DynamicRootGenerated.Properties>(this, writer);
 						}
 						
 					}

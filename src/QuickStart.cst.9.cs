@@ -802,9 +802,7 @@ namespace _CodeSmith
 						{
 							// The body of this region is the twin template's, at
 							// NUnitTests.TestSwitchableTemplate.TestSwitchableGenerated.TestCslaObjectFetchTemplate.
-							TestSwitchableGenerated.TestCslaObjectFetchTemplate template = this.Create<TestSwitchableGenerated.TestCslaObjectFetchTemplate>();
-							this.CopyPropertiesTo(template);
-							template.Render(writer);
+							QuickStart_cst.RenderTwin<TestSwitchableGenerated.TestCslaObjectFetchTemplate>(this, writer);
 						}
 						
 						#region Design-Time Properties

@@ -313,6 +313,16 @@ namespace _CodeSmith {
             }
         }
         
+        /// <summary>
+        /// Renders template T into writer with the properties of source: how a template whose
+        /// region body stands under another class path (its twin) writes that region.
+        /// </summary>
+        internal static void RenderTwin<T>(CodeSmith.Engine.CodeTemplate source, System.IO.TextWriter writer) where T : CodeSmith.Engine.CodeTemplate, new() {
+            T template = source.Create<T>();
+            source.CopyPropertiesTo(template);
+            template.Render(writer);
+        }
+        
         protected override void CreateChildControls() {
             CodeSmith.Engine.DelegateControl delegateControl1 = new CodeSmith.Engine.DelegateControl();
             delegateControl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);

@@ -6,9 +6,7 @@ namespace _CodeSmith {
                     public partial class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate {
                         private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
                             // The body of this region is the twin template's, at NUnitTests.TestReadOnlyRootTemplate.TestReadOnlyRootGenerated.TestCslaObjectFetchTemplate.
-                            QuickStart_cst.NUnitTests.TestReadOnlyRootTemplate.TestReadOnlyRootGenerated.TestCslaObjectFetchTemplate template = this.Create<QuickStart_cst.NUnitTests.TestReadOnlyRootTemplate.TestReadOnlyRootGenerated.TestCslaObjectFetchTemplate>();
-                            this.CopyPropertiesTo(template);
-                            template.Render(writer);
+                            QuickStart_cst.RenderTwin<QuickStart_cst.NUnitTests.TestReadOnlyRootTemplate.TestReadOnlyRootGenerated.TestCslaObjectFetchTemplate>(this, writer);
                         }
 
                         private string _mainTemplateName;
@@ -784,9 +782,7 @@ namespace _CodeSmith {
 
                         private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
                             // The body of this region is the twin template's, at NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
-                            QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
-                            this.CopyPropertiesTo(template);
-                            template.Render(writer);
+                            QuickStart_cst.RenderTwin<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>(this, writer);
                         }
 
                         /// <summary>

@@ -48,9 +48,7 @@ namespace _CodeSmith
 						{
 							// The body of this region is the twin template's, at
 							// Entities.SwitchableObjectTemplate.SwitchableObjectDataAccessLinqToSQL.ChildInsert.
-							QuickStart_cst.Entities.SwitchableObjectTemplate.SwitchableObjectDataAccessLinqToSQL.ChildInsert template = this.Create<QuickStart_cst.Entities.SwitchableObjectTemplate.SwitchableObjectDataAccessLinqToSQL.ChildInsert>();
-							this.CopyPropertiesTo(template);
-							template.Render(writer);
+							QuickStart_cst.RenderTwin<QuickStart_cst.Entities.SwitchableObjectTemplate.SwitchableObjectDataAccessLinqToSQL.ChildInsert>(this, writer);
 						}
 						
 						/// <summary>

@@ -57,9 +57,7 @@ namespace _CodeSmith
                         private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
                         {
                             // The body of this region is the twin template's, at NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
-                            QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
-                            this.CopyPropertiesTo(template);
-                            template.Render(writer);
+                            QuickStart_cst.RenderTwin<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>(this, writer);
                         }
 
                         protected override void SetPropertyDefaults()

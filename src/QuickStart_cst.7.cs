@@ -535,17 +535,10 @@ namespace _CodeSmith
                     /// </summary>
                     private void __RenderMethod1(System.IO.TextWriter writer, Control control)
                     {
-                        SwitchableObjectDataAccessParameterized.WriteMethod(writer, "private void Child_Create()", RenderChild<ChildCreate>);
-                        SwitchableObjectDataAccessParameterized.WriteMethod(writer, "private void Child_Fetch(" + CriteriaClassName + " criteria)", RenderChild<ChildFetch>);
-                        SwitchableObjectDataAccessParameterized.WriteMethod(writer, "private void Child_Insert()", RenderChild<ChildInsert>);
-                        SwitchableObjectDataAccessParameterized.WriteMethod(writer, "private void Child_Update()", RenderChild<ChildUpdate>);
-                    }
-
-                    private void RenderChild<T>(System.IO.TextWriter writer) where T : CodeTemplate, new()
-                    {
-                        T template = this.Create<T>();
-                        this.CopyPropertiesTo(template);
-                        template.Render(writer);
+                        SwitchableObjectDataAccessParameterized.WriteMethod(writer, "private void Child_Create()", w => QuickStart_cst.RenderTwin<ChildCreate>(this, w));
+                        SwitchableObjectDataAccessParameterized.WriteMethod(writer, "private void Child_Fetch(" + CriteriaClassName + " criteria)", w => QuickStart_cst.RenderTwin<ChildFetch>(this, w));
+                        SwitchableObjectDataAccessParameterized.WriteMethod(writer, "private void Child_Insert()", w => QuickStart_cst.RenderTwin<ChildInsert>(this, w));
+                        SwitchableObjectDataAccessParameterized.WriteMethod(writer, "private void Child_Update()", w => QuickStart_cst.RenderTwin<ChildUpdate>(this, w));
                     }
 
                     /// <summary>

@@ -35,9 +35,7 @@ namespace _CodeSmith {
                     }
                     private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
                         // The body of this region is the twin template's, at Entities.EditableRootTemplate.SqlStoredProcedures.
-                        QuickStart_cst.Entities.EditableRootTemplate.SqlStoredProcedures template = this.Create<QuickStart_cst.Entities.EditableRootTemplate.SqlStoredProcedures>();
-                        this.CopyPropertiesTo(template);
-                        template.Render(writer);
+                        QuickStart_cst.RenderTwin<QuickStart_cst.Entities.EditableRootTemplate.SqlStoredProcedures>(this, writer);
                     }
                     protected override void SetPropertyDefaults() {
                     }

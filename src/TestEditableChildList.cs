@@ -439,9 +439,7 @@ namespace _CodeSmith {
                         
                         private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
                             // The body of this region is the twin template's, at NUnitTests.TestEditableRootListTemplate.TestEditableRootList.TestCslaObjectCreateTemplate.
-                            QuickStart_cst.NUnitTests.TestEditableRootListTemplate.TestEditableRootList.TestCslaObjectCreateTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableRootListTemplate.TestEditableRootList.TestCslaObjectCreateTemplate>();
-                            this.CopyPropertiesTo(template);
-                            template.Render(writer);
+                            QuickStart_cst.RenderTwin<QuickStart_cst.NUnitTests.TestEditableRootListTemplate.TestEditableRootList.TestCslaObjectCreateTemplate>(this, writer);
                         }
                         
                         #endregion

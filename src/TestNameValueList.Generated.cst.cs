@@ -41,9 +41,7 @@ namespace _CodeSmith
                         {
                             // The body of this region is the twin template's, at
                             // NUnitTests.TestNameValueListTemplate.TestNameValueListGenerated.TestCslaObjectFetchTemplate.
-                            TestNameValueListGenerated.TestCslaObjectFetchTemplate template = this.Create<TestNameValueListGenerated.TestCslaObjectFetchTemplate>();
-                            this.CopyPropertiesTo(template);
-                            template.Render(writer);
+                            QuickStart_cst.RenderTwin<TestNameValueListGenerated.TestCslaObjectFetchTemplate>(this, writer);
                         }
 
                         /// <summary>
@@ -796,9 +794,7 @@ namespace _CodeSmith
                         {
                             // The body of this region is the twin template's, at
                             // NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
-                            QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
-                            this.CopyPropertiesTo(template);
-                            template.Render(writer);
+                            QuickStart_cst.RenderTwin<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>(this, writer);
                         }
                     }
                 }

@@ -41,9 +41,7 @@ namespace _CodeSmith {
                         private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
                             // The body of this region is the twin template's, at
                             // NUnitTests.TestReadOnlyChildListTemplate.TestReadOnlyChildListGenerated.TestCslaObjectFetchTemplate.
-                            TestReadOnlyChildListGenerated.TestCslaObjectFetchTemplate template = this.Create<TestReadOnlyChildListGenerated.TestCslaObjectFetchTemplate>();
-                            this.CopyPropertiesTo(template);
-                            template.Render(writer);
+                            QuickStart_cst.RenderTwin<TestReadOnlyChildListGenerated.TestCslaObjectFetchTemplate>(this, writer);
                         }
 
                         /// <summary>
@@ -854,9 +852,7 @@ namespace _CodeSmith {
                         private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
                             // The body of this region is the twin template's, at
                             // NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.
-                            QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate template = this.Create<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>();
-                            this.CopyPropertiesTo(template);
-                            template.Render(writer);
+                            QuickStart_cst.RenderTwin<QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate>(this, writer);
                         }
                     }
                 }
