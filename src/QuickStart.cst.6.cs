@@ -73,7 +73,7 @@ namespace _CodeSmith {
                                     writer.Write("New");
                                     writer.Write(base.BusinessClassName);
                                     writer.Write("\"");
-                                    writer.Write(").IsPublic);");
+                                    writer.Write(", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).IsPublic);");
                                     writer.WriteLine();
                                     break;
                                 case "TestReadOnlyChild.Generated.cst":
@@ -220,7 +220,7 @@ namespace _CodeSmith {
                                         writer.Write("New");
                                         writer.Write(base.BusinessClassName);
                                         writer.Write("\"");
-                                        writer.Write(").IsPublic);");
+                                        writer.Write(", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).IsPublic);");
                                         writer.WriteLine();
                                         break;
                                     case "TestReadOnlyChild.Generated.cst":
