@@ -115,7 +115,7 @@ namespace _CodeSmith
 							{
 								// Editable children are created through their parent, so the
 								// generated test only checks that the New<Class> method is not
-								// public. GetMethod returns null when no public method matches, so
+								// public. GetMethod returns null when no matching method exists, so
 								// if the method is absent the generated test throws a
 								// NullReferenceException instead of passing.
 								case "TestEditableChild.Generated.cst":
@@ -146,7 +146,7 @@ namespace _CodeSmith
 									
 									writer.Write(base.BusinessClassName);
 									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write(").IsPublic);");
+									((System.IO.TextWriter)(writer)).Write(", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).IsPublic);");
 									
 									writer.WriteLine("");
 									break;
@@ -413,7 +413,7 @@ namespace _CodeSmith
 										
 										writer.Write(base.BusinessClassName);
 										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write(").IsPublic);");
+										((System.IO.TextWriter)(writer)).Write(", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).IsPublic);");
 										
 										writer.WriteLine("");
 										break;

@@ -52,7 +52,7 @@ public class ChildTestRegionTests
     // name-value lists: GetAll.
     [InlineData("EditableChild", "", "Fetch", "gadget", "TestEditableChild", "Assert.IsNull(typeof (Gadget).GetMethod(\"GetGadget\"));")]
     [InlineData("ReadOnlyChildList", "", "Delete", "gadget", "TestReadOnlyChildList", "Assert.IsNull(typeof (Gadget).GetMethod(\"Delete\"));")]
-    [InlineData("Switchable", "", "Create", "gadget", "TestEditableChild", "Assert.IsFalse(typeof (Gadget).GetMethod(\"NewGadget\").IsPublic);")]
+    [InlineData("Switchable", "", "Create", "gadget", "TestEditableChild", "Assert.IsFalse(typeof (Gadget).GetMethod(\"NewGadget\", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).IsPublic);")]
     [InlineData("EditableChildList", "", "Create", "gadget", "TestEditableChildList", "Assert.IsFalse(typeof (Gadget).GetMethod(\"NewGadget\", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).IsPublic);")]
     [InlineData("Switchable", "", "Fetch", "gadget", "TestSwitchable", "Gadget testObject = Gadget.GetGadget(idToUse, true, true);")]
     [InlineData("Switchable", "Generated", "Fetch", "token", "TestSwitchable", "//Non-integer foreign key detected. Unable to generate FETCH test.")]
