@@ -263,7 +263,7 @@ namespace _CodeSmith
                         // table are not picked up by mistake.
                         foreach (MemberColumnSchema col in SourceTable.PrimaryKey.MemberColumns)
                         {
-                            if (IsIdentityColumn(col))
+                            if (col.DataType != DbType.Guid && IsIdentityColumn(col))
                             {
                                 writer.Write("SET ");
                                 writer.Write(this.ParameterPrefix);

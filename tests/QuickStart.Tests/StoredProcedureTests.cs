@@ -43,6 +43,10 @@ public class StoredProcedureTests
         "    @Name nvarchar(20),\n    @Id uniqueidentifier OUTPUT\nAS",
         "INSERT INTO [dbo].[Item] (\n    [Id],\n    [Name]    \n) VALUES (\n    @Id,\n    @Name)",
         "SET @Id = NEWID()")]
+    [InlineData("{ \"name\": \"Id\", \"type\": \"uniqueidentifier\", \"identity\": true }",
+        "    @Name nvarchar(20),\n    @Id uniqueidentifier OUTPUT\nAS",
+        "INSERT INTO [dbo].[Item] (\n    [Id],\n    [Name]    \n) VALUES (\n    @Id,\n    @Name)",
+        "SET @Id = NEWID()")]
     [InlineData("{ \"name\": \"Id\", \"type\": \"char\", \"size\": 5 }",
         "    @Id char(5),\n    @Name nvarchar(20)\nAS",
         "INSERT INTO [dbo].[Item] (\n    [Id],\n    [Name]\n) VALUES (\n    @Id,\n    @Name)",
@@ -54,6 +58,7 @@ public class StoredProcedureTests
         Assert.Contains("CREATE PROCEDURE [dbo].[Item_Insert]\n" + parameters, script);
         Assert.Contains(insert, script);
         Assert.Contains(keyStatement, script);
+        Assert.Equal(keyStatement.Contains("SCOPE_IDENTITY"), script.Contains("SCOPE_IDENTITY"));
     }
 
     [Theory]
