@@ -248,7 +248,7 @@ writer.WriteLine();
 						// SCOPE_IDENTITY() is read straight after the INSERT. It returns the
 						// identity generated in this scope only, so identities created by triggers
 						// on the table do not leak into the output parameter.
-						if (IsIdentityColumn(column))
+						if ((column.DataType != DbType.Guid) && (IsIdentityColumn(column)))
 						{
 						writer.Write("SET ");
 						writer.Write(this.ParameterPrefix);

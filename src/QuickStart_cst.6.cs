@@ -204,7 +204,7 @@ namespace _CodeSmith {
             // SCOPE_IDENTITY() is read right after the INSERT so it returns the identity created
             // by this statement and not one from a trigger in another scope.
             foreach (MemberColumnSchema memberIdentity in this.SourceTable.PrimaryKey.MemberColumns) {
-                if (IsIdentityColumn(memberIdentity)) {
+                if (memberIdentity.DataType != DbType.Guid && IsIdentityColumn(memberIdentity)) {
             writer.Write( @"SET ");
             writer.Write(this.ParameterPrefix);
             writer.Write(memberIdentity.Name);

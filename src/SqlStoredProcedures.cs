@@ -174,7 +174,7 @@ namespace _CodeSmith
                                 // SCOPE_IDENTITY() must come after the INSERT. It returns the
                                 // identity created in this scope only, so identities from triggers
                                 // on the table are not returned.
-                                if (IsIdentityColumn(column))
+                                if (column.DataType != DbType.Guid && IsIdentityColumn(column))
                                 {
                                     writer.Write("SET ");
                                     writer.Write(ParameterPrefix);

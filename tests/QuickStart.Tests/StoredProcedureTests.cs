@@ -32,6 +32,8 @@ public class StoredProcedureTests
     {
         Assert.Equal(Run.Template(Run.SampleSchema, "DataAccess.SqlStoredProcedures", "SourceTable=Customer"),
             Run.Template(Run.SampleSchema, template, "SourceTable=Customer"));
+        string guidIdentity = Table("{ \"name\": \"Id\", \"type\": \"uniqueidentifier\", \"identity\": true }");
+        Assert.Equal(Run.Template(guidIdentity, "DataAccess.SqlStoredProcedures", "SourceTable=Item"), Run.Template(guidIdentity, template, "SourceTable=Item"));
     }
 
     [Theory]
