@@ -125,11 +125,11 @@ namespace _CodeSmith
 									
 									writer.WriteLine("");
 									
-									((System.IO.TextWriter)(writer)).Write("            Console.WriteLine(");
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write("Ensuring create method is not public on this object");
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write(");");
+									writer.Write("            Console.WriteLine(");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write("Ensuring create method is not public on this object");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write(");");
 									
 									writer.WriteLine("");
 									
@@ -140,13 +140,13 @@ namespace _CodeSmith
 									
 									writer.Write(base.BusinessClassName);
 									
-									((System.IO.TextWriter)(writer)).Write(").GetMethod(");
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write("New");
+									writer.Write(").GetMethod(");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write("New");
 									
 									writer.Write(base.BusinessClassName);
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write(", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).IsPublic);");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write(", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).IsPublic);");
 									
 									writer.WriteLine("");
 									break;
@@ -164,25 +164,25 @@ namespace _CodeSmith
 									
 									writer.WriteLine("");
 									
-									((System.IO.TextWriter)(writer)).Write("            Console.WriteLine(");
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write("Ensuring create method is not available on this object");
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write(");");
+									writer.Write("            Console.WriteLine(");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write("Ensuring create method is not available on this object");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write(");");
 									
 									writer.WriteLine("");
 									
-									((System.IO.TextWriter)(writer)).Write("            Assert.IsNull(typeof (");
+									writer.Write("            Assert.IsNull(typeof (");
 
 									writer.Write(base.BusinessClassName);
 									
-									((System.IO.TextWriter)(writer)).Write(").GetMethod(");
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write("New");
+									writer.Write(").GetMethod(");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write("New");
 
 									writer.Write(base.BusinessClassName);
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write("));");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write("));");
 									
 									writer.WriteLine("");
 									break;							
@@ -215,11 +215,11 @@ namespace _CodeSmith
 									
 									writer.WriteLine("");
 									
-									((System.IO.TextWriter)(writer)).Write("            Console.WriteLine(");
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write("Ensuring not null after create");
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write(");");
+									writer.Write("            Console.WriteLine(");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write("Ensuring not null after create");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write(");");
 									
 									writer.WriteLine("");
 									
@@ -227,11 +227,11 @@ namespace _CodeSmith
 									
 									writer.WriteLine("");
 
-									((System.IO.TextWriter)(writer)).Write("            Console.WriteLine(");
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write("Ensuring IsNew is true");
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write(");");
+									writer.Write("            Console.WriteLine(");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write("Ensuring IsNew is true");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write(");");
 									
 									writer.WriteLine("");
 									
@@ -242,11 +242,11 @@ namespace _CodeSmith
 									
 									writer.WriteLine("");
 
-									((System.IO.TextWriter)(writer)).Write("            Console.WriteLine(");
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write("Ensuring IsSelfDirty is true");
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write(");");
+									writer.Write("            Console.WriteLine(");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write("Ensuring IsSelfDirty is true");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write(");");
 									
 									writer.WriteLine("");
 
@@ -277,11 +277,11 @@ namespace _CodeSmith
 									
 									writer.WriteLine("");	
 																		
-									((System.IO.TextWriter)(writer)).Write("            Console.WriteLine(");
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write("Ensuring not null after create");
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write(");");
+									writer.Write("            Console.WriteLine(");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write("Ensuring not null after create");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write(");");
 									
 									writer.WriteLine("");
 									
@@ -289,11 +289,11 @@ namespace _CodeSmith
 									
 									writer.WriteLine("");
 
-									((System.IO.TextWriter)(writer)).Write("            Console.WriteLine(");
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write("Ensuring IsNew is true");
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write(");");
+									writer.Write("            Console.WriteLine(");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write("Ensuring IsNew is true");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write(");");
 									
 									writer.WriteLine("");
 									
@@ -301,11 +301,11 @@ namespace _CodeSmith
 									
 									writer.WriteLine("");
 
-									((System.IO.TextWriter)(writer)).Write("            Console.WriteLine(");
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write("Ensuring IsSelfDirty is true");
-									((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-									((System.IO.TextWriter)(writer)).Write(");");
+									writer.Write("            Console.WriteLine(");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write("Ensuring IsSelfDirty is true");
+									writer.Write(System.Convert.ToChar(34));
+									writer.Write(");");
 									
 									writer.WriteLine("");
 
@@ -395,11 +395,11 @@ namespace _CodeSmith
 										
 										writer.WriteLine("");
 										
-										((System.IO.TextWriter)(writer)).Write("            Console.WriteLine(");
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write("Ensuring create method is not public on this object");
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write(");");
+										writer.Write("            Console.WriteLine(");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write("Ensuring create method is not public on this object");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write(");");
 										
 										writer.WriteLine("");
 										
@@ -407,13 +407,13 @@ namespace _CodeSmith
 										
 										writer.Write(base.BusinessClassName);
 										
-										((System.IO.TextWriter)(writer)).Write(").GetMethod(");
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write("New");
+										writer.Write(").GetMethod(");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write("New");
 										
 										writer.Write(base.BusinessClassName);
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write(", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).IsPublic);");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write(", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).IsPublic);");
 										
 										writer.WriteLine("");
 										break;
@@ -428,25 +428,25 @@ namespace _CodeSmith
 										
 										writer.WriteLine("");
 										
-										((System.IO.TextWriter)(writer)).Write("            Console.WriteLine(");
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write("Ensuring create method is not available on this object");
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write(");");
+										writer.Write("            Console.WriteLine(");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write("Ensuring create method is not available on this object");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write(");");
 										
 										writer.WriteLine("");
 										
-										((System.IO.TextWriter)(writer)).Write("            Assert.IsNull(typeof (");
+										writer.Write("            Assert.IsNull(typeof (");
 
 										writer.Write(base.BusinessClassName);
 										
-										((System.IO.TextWriter)(writer)).Write(").GetMethod(");
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write("New");
+										writer.Write(").GetMethod(");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write("New");
 
 										writer.Write(base.BusinessClassName);
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write("));");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write("));");
 										
 										writer.WriteLine("");
 										break;							
@@ -475,11 +475,11 @@ namespace _CodeSmith
 										
 										writer.WriteLine("");
 										
-										((System.IO.TextWriter)(writer)).Write("            Console.WriteLine(");
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write("Ensuring not null after create");
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write(");");
+										writer.Write("            Console.WriteLine(");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write("Ensuring not null after create");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write(");");
 										
 										writer.WriteLine("");
 										
@@ -487,11 +487,11 @@ namespace _CodeSmith
 										
 										writer.WriteLine("");
 
-										((System.IO.TextWriter)(writer)).Write("            Console.WriteLine(");
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write("Ensuring IsNew is true");
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write(");");
+										writer.Write("            Console.WriteLine(");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write("Ensuring IsNew is true");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write(");");
 										
 										writer.WriteLine("");
 										
@@ -499,11 +499,11 @@ namespace _CodeSmith
 										
 										writer.WriteLine("");
 
-										((System.IO.TextWriter)(writer)).Write("            Console.WriteLine(");
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write("Ensuring IsSelfDirty is true");
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write(");");
+										writer.Write("            Console.WriteLine(");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write("Ensuring IsSelfDirty is true");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write(");");
 										
 										writer.WriteLine("");
 
@@ -531,11 +531,11 @@ namespace _CodeSmith
 										
 										writer.WriteLine("");	
 										
-										((System.IO.TextWriter)(writer)).Write("            Console.WriteLine(");
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write("Ensuring not null after create");
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write(");");
+										writer.Write("            Console.WriteLine(");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write("Ensuring not null after create");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write(");");
 										
 										writer.WriteLine("");
 										
@@ -543,11 +543,11 @@ namespace _CodeSmith
 										
 										writer.WriteLine("");
 
-										((System.IO.TextWriter)(writer)).Write("            Console.WriteLine(");
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write("Ensuring IsNew is true");
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write(");");
+										writer.Write("            Console.WriteLine(");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write("Ensuring IsNew is true");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write(");");
 										
 										writer.WriteLine("");
 										
@@ -555,11 +555,11 @@ namespace _CodeSmith
 										
 										writer.WriteLine("");
 
-										((System.IO.TextWriter)(writer)).Write("            Console.WriteLine(");
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write("Ensuring IsSelfDirty is true");
-										((System.IO.TextWriter)(writer)).Write(System.Convert.ToChar(34));
-										((System.IO.TextWriter)(writer)).Write(");");
+										writer.Write("            Console.WriteLine(");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write("Ensuring IsSelfDirty is true");
+										writer.Write(System.Convert.ToChar(34));
+										writer.Write(");");
 										
 										writer.WriteLine("");
 
