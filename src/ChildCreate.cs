@@ -20,9 +20,9 @@ namespace _CodeSmith {
                         }
 
                         protected override void CreateChildControls() {
-                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
-                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(__ctrl1);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
 
                         /// <summary>
@@ -218,9 +218,9 @@ namespace _CodeSmith {
                         /// DelegateControl, so the emitted text comes entirely from that method.
                         /// </summary>
                         protected override void CreateChildControls() {
-                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
-                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(__ctrl1);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
 
                         protected override void SetPropertyDefaults() {
@@ -451,9 +451,9 @@ namespace _CodeSmith {
                         }
 
                         protected override void CreateChildControls() {
-                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
-                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(__ctrl1);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
 
                         protected override void SetPropertyDefaults() {
@@ -670,9 +670,9 @@ namespace _CodeSmith {
                         }
 
                         protected override void CreateChildControls() {
-                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
-                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(__ctrl1);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
 
                         protected override void SetPropertyDefaults() {

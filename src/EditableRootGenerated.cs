@@ -27,9 +27,9 @@ namespace _CodeSmith
 						
 						protected override void CreateChildControls()
 						{
-							DelegateControl control1 = new DelegateControl();
-							control1.RenderMethod = new RenderMethod(__RenderMethod1);
-							Controls.Add(control1);
+							DelegateControl renderControl = new DelegateControl();
+							renderControl.RenderMethod = new RenderMethod(__RenderMethod1);
+							Controls.Add(renderControl);
 						}
 						
 						private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
@@ -111,9 +111,9 @@ namespace _CodeSmith
 						{
 							// The template renders through this single delegate control. Without
 							// adding it to Controls, nothing is emitted.
-							DelegateControl control1 = new DelegateControl();
-							control1.RenderMethod = new RenderMethod(__RenderMethod1);
-							Controls.Add(control1);
+							DelegateControl renderControl = new DelegateControl();
+							renderControl.RenderMethod = new RenderMethod(__RenderMethod1);
+							Controls.Add(renderControl);
 						}
 						
 						protected override void SetPropertyDefaults()

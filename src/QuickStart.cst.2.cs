@@ -170,9 +170,9 @@ namespace _CodeSmith {
             }
             
             protected override void CreateChildControls() {
-                CodeSmith.Engine.DelegateControl delegateControl1 = new CodeSmith.Engine.DelegateControl();
-                delegateControl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                this.Controls.Add(delegateControl1);
+                CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                this.Controls.Add(renderControl);
             }
             
             protected override void SetPropertyDefaults() {
@@ -325,9 +325,9 @@ namespace _CodeSmith {
                 }
                 
                 protected override void CreateChildControls() {
-                    CodeSmith.Engine.DelegateControl delegateControl1 = new CodeSmith.Engine.DelegateControl();
-                    delegateControl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                    this.Controls.Add(delegateControl1);
+                    CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                    renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                    this.Controls.Add(renderControl);
                 }
                 
                 protected override void SetPropertyDefaults() {
@@ -542,9 +542,9 @@ namespace _CodeSmith {
                 }
                 
                 protected override void CreateChildControls() {
-                    CodeSmith.Engine.DelegateControl delegateControl1 = new CodeSmith.Engine.DelegateControl();
-                    delegateControl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                    this.Controls.Add(delegateControl1);
+                    CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                    renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                    this.Controls.Add(renderControl);
                 }
                 
                 protected override void SetPropertyDefaults() {
@@ -723,9 +723,9 @@ namespace _CodeSmith {
                 }
                 
                 protected override void CreateChildControls() {
-                    CodeSmith.Engine.DelegateControl delegateControl1 = new CodeSmith.Engine.DelegateControl();
-                    delegateControl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                    this.Controls.Add(delegateControl1);
+                    CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                    renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                    this.Controls.Add(renderControl);
                 }
                 
                 protected override void SetPropertyDefaults() {

@@ -60,9 +60,9 @@ namespace _CodeSmith
 
                         protected override void CreateChildControls()
                         {
-                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
-                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(__ctrl1);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
                         
                         /// <summary>
@@ -491,9 +491,9 @@ namespace _CodeSmith
                         /// </summary>
                         protected override void CreateChildControls()
                         {
-                            DelegateControl TextBlock1 = new DelegateControl();
-                            TextBlock1.RenderMethod = new RenderMethod(__RenderMethod1);
-                            this.Controls.Add(TextBlock1);
+                            DelegateControl renderControl = new DelegateControl();
+                            renderControl.RenderMethod = new RenderMethod(__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
                         
                         /// <summary>
@@ -877,9 +877,9 @@ namespace _CodeSmith
                         /// </summary>
                         protected override void CreateChildControls()
                         {
-                            DelegateControl TextBlock1 = new DelegateControl();
-                            TextBlock1.RenderMethod = new RenderMethod(__RenderMethod1);
-                            this.Controls.Add(TextBlock1);
+                            DelegateControl renderControl = new DelegateControl();
+                            renderControl.RenderMethod = new RenderMethod(__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
                         
                         /// <summary>
@@ -1080,9 +1080,9 @@ namespace _CodeSmith
                         /// </summary>
                         protected override void CreateChildControls()
                         {
-                            DelegateControl TextBlock1 = new DelegateControl();
-                            TextBlock1.RenderMethod = new RenderMethod(__RenderMethod1);
-                            this.Controls.Add(TextBlock1);
+                            DelegateControl renderControl = new DelegateControl();
+                            renderControl.RenderMethod = new RenderMethod(__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
                         
                         private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)

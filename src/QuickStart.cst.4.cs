@@ -260,11 +260,11 @@ namespace _CodeSmith
         	
         	protected override void CreateChildControls()
         	{
-        		var __ctrl = new CodeSmith.Engine.DelegateControl();
+        		var renderControl = new CodeSmith.Engine.DelegateControl();
         		// The whole output is produced by one delegate control; it runs at render time, so
         		// BusinessClassName, MainTemplateName and IncludeSilverlightSupport are read then,
         		// not when the control is created.
-        		__ctrl.RenderMethod = delegate(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+        		renderControl.RenderMethod = delegate(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
         		{
         			// Every emitted line starts with eight spaces so the test sits at method
         			// indentation inside the class body written by the main template.
@@ -383,7 +383,7 @@ namespace _CodeSmith
         				writer.WriteLine();
         			}
         		};
-        		Controls.Add(__ctrl);
+        		Controls.Add(renderControl);
         	}
         	/// <summary>
         	/// No properties need defaults beyond their field initialisers.
@@ -599,10 +599,10 @@ namespace _CodeSmith
         	
         	protected override void CreateChildControls()
         	{
-        		var __ctrl = new CodeSmith.Engine.DelegateControl();
+        		var renderControl = new CodeSmith.Engine.DelegateControl();
         		// Reads its properties at render time, so they may be set after
         		// CreateChildControls has run.
-        		__ctrl.RenderMethod = delegate(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+        		renderControl.RenderMethod = delegate(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
         		{
         			writer.Write("        #region Synchronous Update ");
         			writer.Write(BusinessClassName);
@@ -711,7 +711,7 @@ namespace _CodeSmith
         				writer.WriteLine();
         			}
         		};
-        		Controls.Add(__ctrl);
+        		Controls.Add(renderControl);
         	}
         	/// <summary>
         	/// No properties need defaults beyond their field initialisers.
@@ -919,9 +919,9 @@ namespace _CodeSmith
         	
         	protected override void CreateChildControls()
         	{
-        		var __ctrl = new CodeSmith.Engine.DelegateControl();
-        		__ctrl.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
-        		Controls.Add(__ctrl);
+        		var renderControl = new CodeSmith.Engine.DelegateControl();
+        		renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
+        		Controls.Add(renderControl);
         	}
         	private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
         	{

@@ -30,9 +30,9 @@ namespace _CodeSmith {
                         }
 
                         protected override void CreateChildControls() {
-                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
-                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(__ctrl1);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
                         
                         private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
@@ -499,9 +499,9 @@ namespace _CodeSmith {
                         }
                         
                         protected override void CreateChildControls() {
-                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
-                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(__ctrl1);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
                         
                         protected override void SetPropertyDefaults() {

@@ -56,10 +56,10 @@ namespace _CodeSmith
 
                         protected override void CreateChildControls()
                         {
-                            CodeSmith.Engine.DelegateControl _ctrl0;
-                            _ctrl0 = new CodeSmith.Engine.DelegateControl();
-                            _ctrl0.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(_ctrl0);
+                            CodeSmith.Engine.DelegateControl renderControl;
+                            renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
                         
                         private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
@@ -113,9 +113,9 @@ namespace _CodeSmith
 
                         protected override void CreateChildControls()
                         {
-                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
-                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(__ctrl1);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
 
                         /// <summary>
@@ -335,10 +335,10 @@ namespace _CodeSmith
                         /// </summary>
                         protected override void CreateChildControls()
                         {
-                            CodeSmith.Engine.DelegateControl _ctrl0;
-                            _ctrl0 = new CodeSmith.Engine.DelegateControl();
-                            _ctrl0.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(_ctrl0);
+                            CodeSmith.Engine.DelegateControl renderControl;
+                            renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
                         
                         protected override void SetPropertyDefaults()
@@ -699,10 +699,10 @@ namespace _CodeSmith
 
                         protected override void CreateChildControls()
                         {
-                            CodeSmith.Engine.DelegateControl _ctrl0;
-                            _ctrl0 = new CodeSmith.Engine.DelegateControl();
-                            _ctrl0.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(_ctrl0);
+                            CodeSmith.Engine.DelegateControl renderControl;
+                            renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
                         
                         protected override void SetPropertyDefaults()

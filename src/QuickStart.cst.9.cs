@@ -36,9 +36,9 @@ namespace _CodeSmith
 						
 						protected override void CreateChildControls()
 						{
-							CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
-							__ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
-							this.Controls.Add(__ctrl1);
+							CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+							renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
+							this.Controls.Add(renderControl);
 						}
 						
 						[System.ComponentModel.Browsable(false)]
@@ -785,9 +785,9 @@ namespace _CodeSmith
 						/// </summary>
 						protected override void CreateChildControls()
 						{
-							CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
-							__ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
-							this.Controls.Add(__ctrl1);
+							CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+							renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
+							this.Controls.Add(renderControl);
 						}
 						
 						protected override void SetPropertyDefaults()

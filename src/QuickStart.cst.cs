@@ -324,9 +324,9 @@ namespace _CodeSmith {
         }
         
         protected override void CreateChildControls() {
-            CodeSmith.Engine.DelegateControl delegateControl1 = new CodeSmith.Engine.DelegateControl();
-            delegateControl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-            this.Controls.Add(delegateControl1);
+            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+            this.Controls.Add(renderControl);
         }
         
         private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {

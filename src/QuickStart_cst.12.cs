@@ -54,9 +54,9 @@ namespace _CodeSmith
 
 						protected override void CreateChildControls()
 						{
-							CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
-							__ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-							this.Controls.Add(__ctrl1);
+							CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+							renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+							this.Controls.Add(renderControl);
 						}
 
 						/// <summary>
@@ -215,9 +215,9 @@ namespace _CodeSmith
 						/// </summary>
 						protected override void CreateChildControls()
 						{
-							DelegateControl __ctrl1 = new DelegateControl();
-							__ctrl1.RenderMethod = new RenderMethod(__RenderMethod1);
-							Controls.Add(__ctrl1);
+							DelegateControl renderControl = new DelegateControl();
+							renderControl.RenderMethod = new RenderMethod(__RenderMethod1);
+							Controls.Add(renderControl);
 						}
 						protected override void SetPropertyDefaults()
 						{
@@ -470,9 +470,9 @@ namespace _CodeSmith
 
 						protected override void CreateChildControls()
 						{
-							DelegateControl __ctrl1 = new DelegateControl();
-							__ctrl1.RenderMethod = new RenderMethod(__RenderMethod1);
-							Controls.Add(__ctrl1);
+							DelegateControl renderControl = new DelegateControl();
+							renderControl.RenderMethod = new RenderMethod(__RenderMethod1);
+							Controls.Add(renderControl);
 						}
 						protected override void SetPropertyDefaults()
 						{
@@ -711,9 +711,9 @@ namespace _CodeSmith
 						/// </summary>
 						protected override void CreateChildControls()
 						{
-							DelegateControl __ctrl1 = new DelegateControl();
-							__ctrl1.RenderMethod = new RenderMethod(__RenderMethod1);
-							Controls.Add(__ctrl1);
+							DelegateControl renderControl = new DelegateControl();
+							renderControl.RenderMethod = new RenderMethod(__RenderMethod1);
+							Controls.Add(renderControl);
 						}
 						private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
 						{

@@ -195,10 +195,10 @@ namespace _CodeSmith {
                         /// Creates the child control that renders the template output.
                         /// </summary>
                         protected override void CreateChildControls() {
-                            DelegateControl delegateControl1;
-                            delegateControl1 = new DelegateControl();
-                            delegateControl1.RenderMethod = new RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(delegateControl1);
+                            DelegateControl renderControl;
+                            renderControl = new DelegateControl();
+                            renderControl.RenderMethod = new RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
                     }
                     #endregion
@@ -396,10 +396,10 @@ namespace _CodeSmith {
                             // Rendering is routed through a DelegateControl that calls
                             // __RenderMethod1. Output appears only because this control is added
                             // to Controls, so removing the Add call would render nothing.
-                            DelegateControl delegateControl1;
-                            delegateControl1 = new DelegateControl();
-                            delegateControl1.RenderMethod = new RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(delegateControl1);
+                            DelegateControl renderControl;
+                            renderControl = new DelegateControl();
+                            renderControl.RenderMethod = new RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
 
                         protected override void SetPropertyDefaults() {
@@ -726,10 +726,10 @@ namespace _CodeSmith {
                         protected override void CreateChildControls() {
                             // Wires __RenderMethod1 into the control tree in the same way as the
                             // Insert template.
-                            DelegateControl delegateControl1;
-                            delegateControl1 = new DelegateControl();
-                            delegateControl1.RenderMethod = new RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(delegateControl1);
+                            DelegateControl renderControl;
+                            renderControl = new DelegateControl();
+                            renderControl.RenderMethod = new RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
 
                         protected override void SetPropertyDefaults() {
@@ -911,10 +911,10 @@ namespace _CodeSmith {
                         /// Creates the child control that renders the template output.
                         /// </summary>
                         protected override void CreateChildControls() {
-                            DelegateControl delegateControl1;
-                            delegateControl1 = new DelegateControl();
-                            delegateControl1.RenderMethod = new RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(delegateControl1);
+                            DelegateControl renderControl;
+                            renderControl = new DelegateControl();
+                            renderControl.RenderMethod = new RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
 
                         protected override void SetPropertyDefaults() {

@@ -59,9 +59,9 @@ public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplat
                     #region Protected Methods
                     protected override void CreateChildControls()
                     {
-                        CodeSmith.Engine.DelegateControl __control20 = new CodeSmith.Engine.DelegateControl();
-                        __control20.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
-                        Controls.Add( __control20);
+                        CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                        renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
+                        Controls.Add( renderControl);
                     }
                     #endregion
                     

@@ -31,9 +31,9 @@ namespace _CodeSmith {
                         }
 
                         protected override void CreateChildControls() {
-                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
-                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(__ctrl1);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
 
                         /// <summary>
@@ -223,9 +223,9 @@ namespace _CodeSmith {
                         /// __RenderMethod1.
                         /// </summary>
                         protected override void CreateChildControls() {
-                            CodeSmith.Engine.DelegateControl control1 = new CodeSmith.Engine.DelegateControl();
-                            control1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(control1);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
 
                         /// <summary>
@@ -506,9 +506,9 @@ namespace _CodeSmith {
                         /// A single control means output comes only from __RenderMethod1.
                         /// </summary>
                         protected override void CreateChildControls() {
-                            CodeSmith.Engine.DelegateControl control1 = new CodeSmith.Engine.DelegateControl();
-                            control1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(control1);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
 
                         /// <summary>
@@ -775,9 +775,9 @@ namespace _CodeSmith {
                         /// Adds one delegate control that is bound to __RenderMethod1.
                         /// </summary>
                         protected override void CreateChildControls() {
-                            CodeSmith.Engine.DelegateControl control1 = new CodeSmith.Engine.DelegateControl();
-                            control1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(control1);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
 
                         private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {

@@ -88,8 +88,8 @@ public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplat
                     /// </summary>
                     protected override void CreateChildControls()
                     {
-                        CodeSmith.Engine.DelegateControl __control2 = new CodeSmith.Engine.DelegateControl();
-                        __control2.RenderMethod = delegate(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+                        CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                        renderControl.RenderMethod = delegate(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
                         {
                             // The emitted text is indented eight spaces to sit inside a generated
                             // test class.
@@ -206,7 +206,7 @@ public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplat
                         };
                         // The control must be added to Controls or its render delegate never runs
                         // and nothing is emitted.
-                        Controls.Add( __control2);
+                        Controls.Add( renderControl);
                     }
                     
                     /// <summary>

@@ -32,9 +32,9 @@ namespace _CodeSmith {
                     public SqlStoredProcedures() {
                     }
                     protected override void CreateChildControls() {
-                        CodeSmith.Engine.DelegateControl control0 = new CodeSmith.Engine.DelegateControl();
-                        control0.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
-                        this.Controls.Add(control0);
+                        CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                        renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
+                        this.Controls.Add(renderControl);
                     }
                     private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
                         // The body of this region is the twin template's, at Entities.EditableRootTemplate.SqlStoredProcedures.

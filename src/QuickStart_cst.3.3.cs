@@ -84,8 +84,8 @@ public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplat
                     /// </summary>
                     protected override void CreateChildControls()
                     {
-                        CodeSmith.Engine.DelegateControl __control2 = new CodeSmith.Engine.DelegateControl();
-                        __control2.RenderMethod = delegate(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
+                        CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                        renderControl.RenderMethod = delegate(System.IO.TextWriter writer, CodeSmith.Engine.Control control)
                         {
                             writer.Write("        #region Synchronous Update ");
                             writer.Write(this.BusinessClassName );
@@ -196,7 +196,7 @@ public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplat
                         };
                         // Without this Add the delegate is never rendered and the template emits
                         // nothing.
-                        Controls.Add( __control2);
+                        Controls.Add( renderControl);
                     }
                     
                     /// <summary>

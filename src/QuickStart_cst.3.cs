@@ -39,9 +39,9 @@ namespace _CodeSmith
 						
 						protected override void CreateChildControls()
 						{
-							CodeSmith.Engine.DelegateControl delegate1 = new CodeSmith.Engine.DelegateControl();
-							delegate1.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
-							this.Controls.Add(delegate1);
+							CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+							renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
+							this.Controls.Add(renderControl);
 						}
 						
 						private void __RenderMethod1(global::System.IO.TextWriter writer, CodeSmith.Engine.Control control)
@@ -161,9 +161,9 @@ namespace _CodeSmith
 						/// </summary>
 						protected override void CreateChildControls()
 						{
-							CodeSmith.Engine.DelegateControl delegate1 = new CodeSmith.Engine.DelegateControl();
-							delegate1.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
-							this.Controls.Add(delegate1);
+							CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+							renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
+							this.Controls.Add(renderControl);
 						}
 						
 						protected override void SetPropertyDefaults()
@@ -571,9 +571,9 @@ namespace _CodeSmith
 						/// </summary>
 						protected override void CreateChildControls()
 						{
-							CodeSmith.Engine.DelegateControl delegate1 = new CodeSmith.Engine.DelegateControl();
-							delegate1.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
-							this.Controls.Add(delegate1);
+							CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+							renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
+							this.Controls.Add(renderControl);
 						}
 						
 						protected override void SetPropertyDefaults()
@@ -877,9 +877,9 @@ namespace _CodeSmith
 					/// </summary>
 					protected override void CreateChildControls()
 					{
-						CodeSmith.Engine.DelegateControl delegate1 = new CodeSmith.Engine.DelegateControl();
-						delegate1.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
-						this.Controls.Add(delegate1);
+						CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+						renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
+						this.Controls.Add(renderControl);
 					}
 					
 					protected override void SetPropertyDefaults()

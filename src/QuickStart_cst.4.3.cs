@@ -76,10 +76,10 @@ public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplat
                     /// </summary>
                     protected override void CreateChildControls()
                     {
-                        CodeSmith.Engine.DelegateControl __control20 = new CodeSmith.Engine.DelegateControl();
-                        __control20.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
+                        CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                        renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
                         // The control must be added to Controls or the render method never runs.
-                        Controls.Add( __control20);
+                        Controls.Add( renderControl);
                     }
                     
                     /// <summary>

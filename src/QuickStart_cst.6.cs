@@ -20,9 +20,9 @@ namespace _CodeSmith {
         }
     }
     protected override void CreateChildControls() {
-        CodeSmith.Engine.DelegateControl control0 = new CodeSmith.Engine.DelegateControl();
-        control0.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
-        this.Controls.Add(control0);
+        CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+        renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
+        this.Controls.Add(renderControl);
     }
     /// <summary>
     /// Writes one SQL Server script for SourceTable: drops of the four procedures, then insert,

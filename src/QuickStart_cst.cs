@@ -116,9 +116,9 @@ namespace _CodeSmith
                         
                         protected override void CreateChildControls()
                         {
-                            CodeSmith.Engine.DelegateControl __ctrl = new CodeSmith.Engine.DelegateControl();
-                            __ctrl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(__ctrl);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
                         
                         /// <summary>
@@ -208,9 +208,9 @@ namespace _CodeSmith
                         /// </summary>
                         protected override void CreateChildControls()
                         {
-                            CodeSmith.Engine.DelegateControl __ctrl = new CodeSmith.Engine.DelegateControl();
-                            __ctrl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(__ctrl);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
                         
                         /// <summary>
@@ -541,9 +541,9 @@ namespace _CodeSmith
                         /// </summary>
                         protected override void CreateChildControls()
                         {
-                            CodeSmith.Engine.DelegateControl __ctrl = new CodeSmith.Engine.DelegateControl();
-                            __ctrl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(__ctrl);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
                         
                         protected override void SetPropertyDefaults()
@@ -842,9 +842,9 @@ namespace _CodeSmith
                         /// </summary>
                         protected override void CreateChildControls()
                         {
-                            CodeSmith.Engine.DelegateControl __ctrl = new CodeSmith.Engine.DelegateControl();
-                            __ctrl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            this.Controls.Add(__ctrl);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            this.Controls.Add(renderControl);
                         }
                         
                         protected override void SetPropertyDefaults()

@@ -56,9 +56,9 @@ public partial class TestDynamicRootGenerated : TestCodeTemplate {
         /// Binds __RenderMethod1 as the only render path for this template.
         /// </summary>
         protected override void CreateChildControls() {
-            CodeSmith.Engine.DelegateControl control1 = new CodeSmith.Engine.DelegateControl();
-            control1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-            this.Controls.Add(control1);
+            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+            this.Controls.Add(renderControl);
         }
         
         private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {

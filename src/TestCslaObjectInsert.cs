@@ -64,9 +64,9 @@ public partial class TestDynamicRootGenerated : TestCodeTemplate {
         /// comes from __RenderMethod1.
         /// </summary>
         protected override void CreateChildControls() {
-            CodeSmith.Engine.DelegateControl control1 = new CodeSmith.Engine.DelegateControl();
-            control1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-            this.Controls.Add(control1);
+            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+            this.Controls.Add(renderControl);
         }
         
         protected override void SetPropertyDefaults() {

@@ -224,9 +224,9 @@ namespace _CodeSmith
 				/// </summary>
 				protected override void CreateChildControls()
                 {
-                    DelegateControl delegateControl1 = new DelegateControl();
-                    delegateControl1.RenderMethod = new RenderMethod(this.__RenderMethod1);
-                    Controls.Add(delegateControl1);
+                    DelegateControl renderControl = new DelegateControl();
+                    renderControl.RenderMethod = new RenderMethod(this.__RenderMethod1);
+                    Controls.Add(renderControl);
                 }
 
                 /// <summary>
@@ -624,9 +624,9 @@ namespace _CodeSmith
 				/// </summary>
 				protected override void CreateChildControls()
                 {
-                    DelegateControl delegateControl1 = new DelegateControl();
-                    delegateControl1.RenderMethod = new RenderMethod(this.__RenderMethod1);
-                    Controls.Add(delegateControl1);
+                    DelegateControl renderControl = new DelegateControl();
+                    renderControl.RenderMethod = new RenderMethod(this.__RenderMethod1);
+                    Controls.Add(renderControl);
                 }
 
                 /// <summary>
@@ -1016,9 +1016,9 @@ namespace _CodeSmith
 				/// </summary>
 				protected override void CreateChildControls()
                 {
-                    DelegateControl delegateControl1 = new DelegateControl();
-                    delegateControl1.RenderMethod = new RenderMethod(this.__RenderMethod1);
-                    Controls.Add(delegateControl1);
+                    DelegateControl renderControl = new DelegateControl();
+                    renderControl.RenderMethod = new RenderMethod(this.__RenderMethod1);
+                    Controls.Add(renderControl);
                 }
 
                 private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control)

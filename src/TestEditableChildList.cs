@@ -50,9 +50,9 @@ namespace _CodeSmith {
                 #region Render Methods
                 
                 protected override void CreateChildControls() {
-                    DelegateControl __ctrl = new DelegateControl();
-                    __ctrl.RenderMethod = new RenderMethod(__RenderMethod1);
-                    Controls.Add(__ctrl);
+                    DelegateControl renderControl = new DelegateControl();
+                    renderControl.RenderMethod = new RenderMethod(__RenderMethod1);
+                    Controls.Add(renderControl);
                 }
                 
                 #endregion
@@ -201,9 +201,9 @@ namespace _CodeSmith {
                     #region Render Methods
                     
                     protected override void CreateChildControls() {
-                        DelegateControl __ctrl = new DelegateControl();
-                        __ctrl.RenderMethod = new RenderMethod(__RenderMethod1);
-                        Controls.Add(__ctrl);
+                        DelegateControl renderControl = new DelegateControl();
+                        renderControl.RenderMethod = new RenderMethod(__RenderMethod1);
+                        Controls.Add(renderControl);
                     }
                     
                     #endregion
@@ -432,9 +432,9 @@ namespace _CodeSmith {
                         #region Render Methods
                         
                         protected override void CreateChildControls() {
-                            DelegateControl __ctrl = new DelegateControl();
-                            __ctrl.RenderMethod = new RenderMethod(__RenderMethod1);
-                            Controls.Add(__ctrl);
+                            DelegateControl renderControl = new DelegateControl();
+                            renderControl.RenderMethod = new RenderMethod(__RenderMethod1);
+                            Controls.Add(renderControl);
                         }
                         
                         private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {

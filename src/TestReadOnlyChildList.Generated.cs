@@ -33,9 +33,9 @@ namespace _CodeSmith {
                         }
 
                         protected override void CreateChildControls() {
-                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
-                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            base.Controls.Add(__ctrl1);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            base.Controls.Add(renderControl);
                         }
 
                         private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
@@ -220,9 +220,9 @@ namespace _CodeSmith {
                         /// call leaves the template producing no output.
                         /// </summary>
                         protected override void CreateChildControls() {
-                            CodeSmith.Engine.DelegateControl __ctrl0 = new CodeSmith.Engine.DelegateControl();
-                            __ctrl0.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            base.Controls.Add(__ctrl0);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            base.Controls.Add(renderControl);
                         }
                         
                         /// <summary>
@@ -538,9 +538,9 @@ namespace _CodeSmith {
                         /// __RenderMethod1 never runs.
                         /// </summary>
                         protected override void CreateChildControls() {
-                            CodeSmith.Engine.DelegateControl __ctrl1 = new CodeSmith.Engine.DelegateControl();
-                            __ctrl1.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            base.Controls.Add(__ctrl1);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            base.Controls.Add(renderControl);
                         }
                         
                         /// <summary>
@@ -834,9 +834,9 @@ namespace _CodeSmith {
                         /// output comes entirely from that method.
                         /// </summary>
                         protected override void CreateChildControls() {
-                            CodeSmith.Engine.DelegateControl __ctrl2 = new CodeSmith.Engine.DelegateControl();
-                            __ctrl2.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
-                            base.Controls.Add(__ctrl2);
+                            CodeSmith.Engine.DelegateControl renderControl = new CodeSmith.Engine.DelegateControl();
+                            renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(this.__RenderMethod1);
+                            base.Controls.Add(renderControl);
                         }
 
                         /// <summary>

@@ -44,9 +44,9 @@ namespace _CodeSmith
 
 						protected override void CreateChildControls()
 						{
-							DelegateControl __ctrl1 = new DelegateControl();
-							__ctrl1.RenderMethod = new RenderMethod(this.__RenderMethod1);
-							base.Controls.Add(__ctrl1);
+							DelegateControl renderControl = new DelegateControl();
+							renderControl.RenderMethod = new RenderMethod(this.__RenderMethod1);
+							base.Controls.Add(renderControl);
 						}
 
 						/// <summary>

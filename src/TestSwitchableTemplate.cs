@@ -95,9 +95,9 @@ namespace _CodeSmith
 						/// </summary>
 						protected override void CreateChildControls()
 						{
-							DelegateControl delegateControl1 = new DelegateControl();
-							delegateControl1.RenderMethod = new RenderMethod(__RenderMethod1);
-							this.Controls.Add(delegateControl1);
+							DelegateControl renderControl = new DelegateControl();
+							renderControl.RenderMethod = new RenderMethod(__RenderMethod1);
+							this.Controls.Add(renderControl);
 						}
 						/// <summary>
 						/// There are no defaults to set; MainTemplateName stays null until a caller
@@ -332,9 +332,9 @@ namespace _CodeSmith
 						
 						protected override void CreateChildControls()
 						{
-							DelegateControl delegateControl1 = new DelegateControl();
-							delegateControl1.RenderMethod = new RenderMethod(__RenderMethod1);
-							this.Controls.Add(delegateControl1);
+							DelegateControl renderControl = new DelegateControl();
+							renderControl.RenderMethod = new RenderMethod(__RenderMethod1);
+							this.Controls.Add(renderControl);
 						}
 						protected override void SetPropertyDefaults()
 						{
@@ -568,9 +568,9 @@ namespace _CodeSmith
 						/// </summary>
 						protected override void CreateChildControls()
 						{
-							DelegateControl delegateControl1 = new DelegateControl();
-							delegateControl1.RenderMethod = new RenderMethod(__RenderMethod1);
-							this.Controls.Add(delegateControl1);
+							DelegateControl renderControl = new DelegateControl();
+							renderControl.RenderMethod = new RenderMethod(__RenderMethod1);
+							this.Controls.Add(renderControl);
 						}
 						protected override void SetPropertyDefaults()
 						{
