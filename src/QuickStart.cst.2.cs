@@ -92,33 +92,33 @@ namespace _CodeSmith {
                     
                     public string[] FileDependencies {
                         get {
-                            string[] temp = new string[6];
-                            temp[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            string[] files = new string[6];
+                            files[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\CSharp\\DataAccessLayer\\Internal\\SQLStoredProcedures.cst";
-                            temp[1] = "E:\\Tools\\Generator-60\\AddIns\\CodeSmith.BaseTemplates.dll";
-                            temp[2] = "E:\\Tools\\Generator-60\\AddIns\\CodeSmith.CustomProperties.dll";
-                            temp[3] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            files[1] = "E:\\Tools\\Generator-60\\AddIns\\CodeSmith.BaseTemplates.dll";
+                            files[2] = "E:\\Tools\\Generator-60\\AddIns\\CodeSmith.CustomProperties.dll";
+                            files[3] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\Common\\CodeSmith.SchemaHelper.dll";
-                            temp[4] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            files[4] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\Common\\CodeSmith.QuickStart.dll";
-                            temp[5] = "E:\\Tools\\Generator-60\\AddIns\\SchemaExplorer.dll";
-                            return temp;
+                            files[5] = "E:\\Tools\\Generator-60\\AddIns\\SchemaExplorer.dll";
+                            return files;
                         }
                     }
                     
                     public string[] AssemblyDependencies {
                         get {
-                            string[] temp = new string[6];
-                            temp[0] = "E:\\Tools\\Generator-60\\AddIns\\CodeSmith.BaseTemplates.dll";
-                            temp[1] = "E:\\Tools\\Generator-60\\AddIns\\CodeSmith.CustomProperties.dll";
-                            temp[2] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            string[] assemblies = new string[6];
+                            assemblies[0] = "E:\\Tools\\Generator-60\\AddIns\\CodeSmith.BaseTemplates.dll";
+                            assemblies[1] = "E:\\Tools\\Generator-60\\AddIns\\CodeSmith.CustomProperties.dll";
+                            assemblies[2] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\Common\\CodeSmith.SchemaHelper.dll";
-                            temp[3] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            assemblies[3] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\Common\\CodeSmith.QuickStart.dll";
-                            temp[4] = "E:\\Tools\\Generator-60\\AddIns\\SchemaExplorer.dll";
-                            temp[5] = "C:\\Windows\\Microsoft.Net\\assembly\\GAC_32\\System.Data\\v4.0_4.0.0.0__b77a5c561934" +
+                            assemblies[4] = "E:\\Tools\\Generator-60\\AddIns\\SchemaExplorer.dll";
+                            assemblies[5] = "C:\\Windows\\Microsoft.Net\\assembly\\GAC_32\\System.Data\\v4.0_4.0.0.0__b77a5c561934" +
                                 "e089\\System.Data.dll";
-                            return temp;
+                            return assemblies;
                         }
                     }
                     
@@ -273,33 +273,33 @@ namespace _CodeSmith {
                 
                 public string[] FileDependencies {
                     get {
-                        string[] temp = new string[7];
-                        temp[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                        string[] files = new string[7];
+                        files[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                             "s\\Csla\\CSharp\\WebLayer\\Default.aspx.cst";
-                        temp[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                        files[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                             "s\\Csla\\CSharp\\WebLayer\\Internal\\Default.aspx.designer.cs.cst";
-                        temp[2] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                        files[2] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                             "s\\Csla\\CSharp\\WebLayer\\Internal\\Default.aspx.cs.cst";
-                        temp[3] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                        files[3] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                             "s\\Csla\\CSharp\\WebLayer\\Internal\\Default.aspx.cst";
-                        temp[4] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                        files[4] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                             "s\\Csla\\Common\\CodeSmith.SchemaHelper.dll";
-                        temp[5] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                        files[5] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                             "s\\Csla\\Common\\CodeSmith.QuickStart.dll";
-                        temp[6] = "E:\\Tools\\Generator-60\\AddIns\\SchemaExplorer.dll";
-                        return temp;
+                        files[6] = "E:\\Tools\\Generator-60\\AddIns\\SchemaExplorer.dll";
+                        return files;
                     }
                 }
                 
                 public string[] AssemblyDependencies {
                     get {
-                        string[] temp = new string[3];
-                        temp[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                        string[] assemblies = new string[3];
+                        assemblies[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                             "s\\Csla\\Common\\CodeSmith.SchemaHelper.dll";
-                        temp[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                        assemblies[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                             "s\\Csla\\Common\\CodeSmith.QuickStart.dll";
-                        temp[2] = "E:\\Tools\\Generator-60\\AddIns\\SchemaExplorer.dll";
-                        return temp;
+                        assemblies[2] = "E:\\Tools\\Generator-60\\AddIns\\SchemaExplorer.dll";
+                        return assemblies;
                     }
                 }
                 
@@ -497,25 +497,25 @@ namespace _CodeSmith {
                     
                     public string[] FileDependencies {
                         get {
-                            string[] temp = new string[3];
-                            temp[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            string[] files = new string[3];
+                            files[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\CSharp\\WebLayer\\Internal\\Default.aspx.cst";
-                            temp[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            files[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\Common\\CodeSmith.SchemaHelper.dll";
-                            temp[2] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            files[2] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\Common\\CodeSmith.QuickStart.dll";
-                            return temp;
+                            return files;
                         }
                     }
                     
                     public string[] AssemblyDependencies {
                         get {
-                            string[] temp = new string[2];
-                            temp[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            string[] assemblies = new string[2];
+                            assemblies[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\Common\\CodeSmith.SchemaHelper.dll";
-                            temp[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            assemblies[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\Common\\CodeSmith.QuickStart.dll";
-                            return temp;
+                            return assemblies;
                         }
                     }
                     
@@ -678,25 +678,25 @@ namespace _CodeSmith {
                     
                     public string[] FileDependencies {
                         get {
-                            string[] temp = new string[3];
-                            temp[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            string[] files = new string[3];
+                            files[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\CSharp\\WebLayer\\Internal\\Default.aspx.cs.cst";
-                            temp[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            files[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\Common\\CodeSmith.SchemaHelper.dll";
-                            temp[2] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            files[2] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\Common\\CodeSmith.QuickStart.dll";
-                            return temp;
+                            return files;
                         }
                     }
                     
                     public string[] AssemblyDependencies {
                         get {
-                            string[] temp = new string[2];
-                            temp[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            string[] assemblies = new string[2];
+                            assemblies[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\Common\\CodeSmith.SchemaHelper.dll";
-                            temp[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            assemblies[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\Common\\CodeSmith.QuickStart.dll";
-                            return temp;
+                            return assemblies;
                         }
                     }
                     
@@ -872,25 +872,25 @@ namespace _CodeSmith {
                     
                     public string[] FileDependencies {
                         get {
-                            string[] temp = new string[3];
-                            temp[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            string[] files = new string[3];
+                            files[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\CSharp\\WebLayer\\Internal\\Default.aspx.designer.cs.cst";
-                            temp[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            files[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\Common\\CodeSmith.SchemaHelper.dll";
-                            temp[2] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            files[2] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\Common\\CodeSmith.QuickStart.dll";
-                            return temp;
+                            return files;
                         }
                     }
                     
                     public string[] AssemblyDependencies {
                         get {
-                            string[] temp = new string[2];
-                            temp[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            string[] assemblies = new string[2];
+                            assemblies[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\Common\\CodeSmith.SchemaHelper.dll";
-                            temp[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
+                            assemblies[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Framework" +
                                 "s\\Csla\\Common\\CodeSmith.QuickStart.dll";
-                            return temp;
+                            return assemblies;
                         }
                     }
                     

@@ -140,31 +140,31 @@ public partial class TestDynamicRootGenerated : TestCodeTemplate {
             /// </summary>
             public System.String[] FileDependencies {
                 get {
-                    System.String[] array1 = new System.String[5];
-                    array1[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp" +
+                    System.String[] files = new System.String[5];
+                    files[0] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp" +
                         "\\NUnitTests\\Internal\\TestCslaObjectFetch.cst";
-                    array1[1] = "E:\\Tools\\Generator-60\\AddIns\\SchemaExplorer.dll";
-                    array1[2] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\Common" +
+                    files[1] = "E:\\Tools\\Generator-60\\AddIns\\SchemaExplorer.dll";
+                    files[2] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\Common" +
                         "\\CodeSmith.SchemaHelper.dll";
-                    array1[3] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\Common" +
+                    files[3] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\Common" +
                         "\\CodeSmith.SchemaHelper.Extensions.dll";
-                    array1[4] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\Common" +
+                    files[4] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\Common" +
                         "\\CodeSmith.QuickStart.dll";
-                    return array1;
+                    return files;
                 }
             }
             
             public System.String[] AssemblyDependencies {
                 get {
-                    System.String[] array1 = new System.String[4];
-                    array1[0] = "E:\\Tools\\Generator-60\\AddIns\\SchemaExplorer.dll";
-                    array1[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\Common" +
+                    System.String[] assemblies = new System.String[4];
+                    assemblies[0] = "E:\\Tools\\Generator-60\\AddIns\\SchemaExplorer.dll";
+                    assemblies[1] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\Common" +
                         "\\CodeSmith.SchemaHelper.dll";
-                    array1[2] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\Common" +
+                    assemblies[2] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\Common" +
                         "\\CodeSmith.SchemaHelper.Extensions.dll";
-                    array1[3] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\Common" +
+                    assemblies[3] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\Common" +
                         "\\CodeSmith.QuickStart.dll";
-                    return array1;
+                    return assemblies;
                 }
             }
             
