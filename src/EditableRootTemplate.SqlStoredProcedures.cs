@@ -21,11 +21,11 @@ namespace _CodeSmith
                     /// low-severity server messages are copied to the trace log instead of being
                     /// discarded.
                     /// </summary>
-                    private void cn_InfoMessage(object sender, SqlInfoMessageEventArgs ex)
+                    private void cn_InfoMessage(object sender, SqlInfoMessageEventArgs e)
                     {
                         // Trace.WriteLine only emits because TRACE is defined at the top of this
                         // file.
-                        Trace.WriteLine(ex.Message);
+                        Trace.WriteLine(e.Message);
                     }
 
                     /// <summary>

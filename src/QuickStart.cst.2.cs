@@ -141,24 +141,24 @@ namespace _CodeSmith {
             public override void Generate() {
                 this.RegisterReferences();
                 string file = System.IO.Path.Combine(this.Location, "Default.aspx");
-                SourceViewTemplate template = Create<SourceViewTemplate>();
-                this.CopyPropertiesTo(template);
+                SourceViewTemplate sourceView = Create<SourceViewTemplate>();
+                this.CopyPropertiesTo(sourceView);
                 if (!System.IO.File.Exists(file)) {
-                    template.RenderToFile(file, false);
+                    sourceView.RenderToFile(file, false);
                 }
 
                 file = System.IO.Path.Combine(this.Location, "Default.aspx.cs");
-                CodeBehindTemplate template2 = Create<CodeBehindTemplate>();
-                this.CopyPropertiesTo(template2);
+                CodeBehindTemplate codeBehind = Create<CodeBehindTemplate>();
+                this.CopyPropertiesTo(codeBehind);
                 if (!System.IO.File.Exists(file)) {
-                    template2.RenderToFile(file, System.IO.Path.Combine(this.Location, "Default.aspx"), false);
+                    codeBehind.RenderToFile(file, System.IO.Path.Combine(this.Location, "Default.aspx"), false);
                 }
 
                 file = System.IO.Path.Combine(this.Location, "Default.aspx.designer.cs");
-                DesignerTemplate template3 = Create<DesignerTemplate>();
-                this.CopyPropertiesTo(template3);
+                DesignerTemplate designer = Create<DesignerTemplate>();
+                this.CopyPropertiesTo(designer);
                 if (!System.IO.File.Exists(file)) {
-                    template3.RenderToFile(file, System.IO.Path.Combine(this.Location, "Default.aspx"), false);
+                    designer.RenderToFile(file, System.IO.Path.Combine(this.Location, "Default.aspx"), false);
                 }
             }
             

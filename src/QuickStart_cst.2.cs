@@ -21,8 +21,8 @@ namespace _CodeSmith {
                             return new QuickStart_cst.DataAccess.SqlStoredProcedures.RuntimeCodeTemplateInfo();
                         }
                     }
-                    private void cn_InfoMessage(object sender, System.Data.SqlClient.SqlInfoMessageEventArgs ex) {
-                        System.Diagnostics.Trace.WriteLine(ex.Message);
+                    private void cn_InfoMessage(object sender, System.Data.SqlClient.SqlInfoMessageEventArgs e) {
+                        System.Diagnostics.Trace.WriteLine(e.Message);
                     }
                     
                     private CodeSmith.CustomProperties.StringCollection _droppedProcedureNames = new CodeSmith.CustomProperties.StringCollection();

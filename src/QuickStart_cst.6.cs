@@ -169,14 +169,14 @@ namespace _CodeSmith {
             writer.Write(this.SourceTable.Name);
             writer.Write( @"] (");
             writer.WriteLine();
-            foreach (MemberColumnSchema memberInclude in this.SourceTable.PrimaryKey.MemberColumns) {
+            foreach (MemberColumnSchema column in this.SourceTable.PrimaryKey.MemberColumns) {
                 // Identity columns are left out of the column list because SQL Server assigns
                 // them; GUID columns stay in even if flagged identity, since their value comes
                 // from NEWID() above. This test must match the one in the VALUES loop below, or
                 // the column and value counts differ.
-                if (memberInclude.DataType == DbType.Guid || !IsIdentityColumn(memberInclude)) {
+                if (column.DataType == DbType.Guid || !IsIdentityColumn(column)) {
             writer.Write( @"    [");
-            writer.Write(memberInclude.Name);
+            writer.Write(column.Name);
             writer.Write( @"],");
             writer.WriteLine();
                 }
@@ -186,11 +186,11 @@ namespace _CodeSmith {
             writer.WriteLine();
             writer.Write( @") VALUES (");
             writer.WriteLine();
-            foreach (MemberColumnSchema memberVariables in this.SourceTable.PrimaryKey.MemberColumns) {
-                if (memberVariables.DataType == DbType.Guid || !IsIdentityColumn(memberVariables)) {
+            foreach (MemberColumnSchema column in this.SourceTable.PrimaryKey.MemberColumns) {
+                if (column.DataType == DbType.Guid || !IsIdentityColumn(column)) {
             writer.Write( @"    ");
             writer.Write(this.ParameterPrefix);
-            writer.Write(memberVariables.Name);
+            writer.Write(column.Name);
             writer.Write( @",");
             writer.WriteLine();
                 }
@@ -203,11 +203,11 @@ namespace _CodeSmith {
             writer.WriteLine();
             // SCOPE_IDENTITY() is read right after the INSERT so it returns the identity created
             // by this statement and not one from a trigger in another scope.
-            foreach (MemberColumnSchema memberIdentity in this.SourceTable.PrimaryKey.MemberColumns) {
-                if (memberIdentity.DataType != DbType.Guid && IsIdentityColumn(memberIdentity)) {
+            foreach (MemberColumnSchema column in this.SourceTable.PrimaryKey.MemberColumns) {
+                if (column.DataType != DbType.Guid && IsIdentityColumn(column)) {
             writer.Write( @"SET ");
             writer.Write(this.ParameterPrefix);
-            writer.Write(memberIdentity.Name);
+            writer.Write(column.Name);
             writer.Write( @" = SCOPE_IDENTITY()");
             writer.WriteLine();
             writer.WriteLine();

@@ -8,8 +8,8 @@ namespace _CodeSmith {
                     /// output and low-severity errors, to the trace output so they appear during
                     /// generation without failing it.
                     /// </summary>
-                    private void cn_InfoMessage(object sender, System.Data.SqlClient.SqlInfoMessageEventArgs ex) {
-                        System.Diagnostics.Trace.WriteLine(ex.Message);
+                    private void cn_InfoMessage(object sender, System.Data.SqlClient.SqlInfoMessageEventArgs e) {
+                        System.Diagnostics.Trace.WriteLine(e.Message);
                     }
                     /// <summary>
                     /// Collects the names of procedures dropped while rendering, kept per template
@@ -31,7 +31,7 @@ namespace _CodeSmith {
                         // Rendering is delegated to __RenderMethod1; without adding this control
                         // to Controls, the template would produce no output.
                         renderControl.RenderMethod = new CodeSmith.Engine.RenderMethod(__RenderMethod1);
-                        base.Controls.Add((CodeSmith.Engine.Control)renderControl);
+                        base.Controls.Add(renderControl);
                     }
                     private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
                         // The body of this region is the twin template's, at Entities.EditableRootTemplate.SqlStoredProcedures.

@@ -177,9 +177,9 @@ namespace _CodeSmith
                         // when to leave off the trailing comma. A key column is made an output
                         // parameter only if it is a GUID or identity column and not also a foreign
                         // key. A key value taken from a foreign key has to come from the caller.
-                        foreach (IndexedEnumerable<MemberColumnSchema>.EntryItem col in SourceTable.PrimaryKey.MemberColumns.AsIndexedEnumerable())
+                        foreach (IndexedEnumerable<MemberColumnSchema>.EntryItem item in SourceTable.PrimaryKey.MemberColumns.AsIndexedEnumerable())
                         {
-                            GenerateParameter(col.Value, 1, false, col.IsLast, (IsGuidOrIdentityColumn(col.Value) && !col.Value.IsForeignKeyMember), false, false);
+                            GenerateParameter(item.Value, 1, false, item.IsLast, (IsGuidOrIdentityColumn(item.Value) && !item.Value.IsForeignKeyMember), false, false);
                         }
 
                         writer.WriteLine();
