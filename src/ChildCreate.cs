@@ -255,25 +255,25 @@ namespace _CodeSmith {
                             writer.WriteLine();
                             writer.Write("			{");
                             writer.WriteLine();
-                            string sWhereClause1 = "";
-                            string sWhereClause2 = "";
+                            string criteriaArguments = "";
+                            string keyNames = "";
                             int i = 0;
                             // Builds two comma-separated key lists in primary-key order:
-                            // sWhereClause1 prefixes each name with "criteria." for the GetByKey
-                            // call, and sWhereClause2 holds the bare names for the exception text.
+                            // criteriaArguments prefixes each name with "criteria." for the GetByKey
+                            // call, and keyNames holds the bare names for the exception text.
                             // For keys OrderId and LineNum this gives "criteria.OrderId,
                             // criteria.LineNum" and "OrderId, LineNum".
                             foreach (CodeSmith.SchemaHelper.Member m in Entity.PrimaryKey.KeyMembers) {
-                                sWhereClause1 = sWhereClause1 + "criteria." + m.PropertyName.ToString();
-                                sWhereClause2 = sWhereClause2 + m.PropertyName.ToString();
+                                criteriaArguments = criteriaArguments + "criteria." + m.PropertyName;
+                                keyNames = keyNames + m.PropertyName;
                                 // The separator goes after every member except the last, so the
                                 // lists carry no trailing comma; with a single key member the
                                 // condition is never true and no comma is written. With no key
                                 // members both strings stay empty and the emitted call becomes
                                 // GetByKey().
                                 if (i < Entity.PrimaryKey.KeyMembers.Count - 1) {
-                                    sWhereClause1 += ", ";
-                                    sWhereClause2 += ", ";
+                                    criteriaArguments += ", ";
+                                    keyNames += ", ";
                                 }
                                 i++;
                             }
@@ -282,7 +282,7 @@ namespace _CodeSmith {
                             writer.Write(" item = ctx.DataContext.");
                             writer.Write( CodeSmith.Engine.StringUtil.ToPascalCase(Entity.Table.Name) );
                             writer.Write(".GetByKey(");
-                            writer.Write( sWhereClause1 );
+                            writer.Write( criteriaArguments );
                             writer.Write(");");
                             writer.WriteLine();
                             writer.Write("	");
@@ -295,7 +295,7 @@ namespace _CodeSmith {
                             // and once inside the message, so both must stay quoted;
                             // Convert.ToChar(34) supplies the double-quote character to avoid
                             // escaping inside the template string.
-                            writer.Write("					throw new ArgumentNullException(" + System.Convert.ToChar(34)); writer.Write( sWhereClause2 ); writer.Write( System.Convert.ToChar(34) + ", " + System.Convert.ToChar(34) + "Selection by " ); writer.Write( sWhereClause2 ); writer.Write( " did not return a result." + System.Convert.ToChar(34) + ");");
+                            writer.Write("					throw new ArgumentNullException(" + System.Convert.ToChar(34)); writer.Write( keyNames ); writer.Write( System.Convert.ToChar(34) + ", " + System.Convert.ToChar(34) + "Selection by " ); writer.Write( keyNames ); writer.Write( " did not return a result." + System.Convert.ToChar(34) + ");");
                             writer.WriteLine();
                             writer.Write("				else");
                             writer.WriteLine();
@@ -709,18 +709,12 @@ namespace _CodeSmith {
                             writer.Write( CodeSmith.Engine.StringUtil.ToPascalCase(Entity.Table.Name) );
                             writer.Write(" data for a single criteria");
                             writer.WriteLine();
-                            string sWhereClause1 = "";
-                            string sWhereClause2 = "";
+                            string keyNames = "";
                             int i = 0;
-                            // Same key-list construction as in ChildFetch; sWhereClause1 uses +=
-                            // while sWhereClause2 uses explicit concatenation, with identical
-                            // results.
                             foreach (CodeSmith.SchemaHelper.Member m in Entity.PrimaryKey.KeyMembers) {
-                                sWhereClause1 += "criteria." + m.PropertyName.ToString();
-                                sWhereClause2 = sWhereClause2 + m.PropertyName.ToString();
+                                keyNames = keyNames + m.PropertyName;
                                 if (i < Entity.PrimaryKey.KeyMembers.Count - 1) {
-                                    sWhereClause1 += ", ";
-                                    sWhereClause2 += ", ";
+                                    keyNames += ", ";
                                 }
                                 i++;
                             }
@@ -729,18 +723,18 @@ namespace _CodeSmith {
                             writer.Write(" item = ctx.DataContext.");
                             writer.Write( CodeSmith.Engine.StringUtil.ToPascalCase(Entity.Table.Name) );
                             writer.Write(".GetByKey(");
-                            // The emitted lookup passes sWhereClause2, the bare property names,
+                            // The emitted lookup passes keyNames, the bare property names,
                             // not the "criteria."-prefixed list used by ChildFetch, so the
                             // generated code resolves the key values against members of the object
                             // being updated.
-                            writer.Write( sWhereClause2 );
+                            writer.Write( keyNames );
                             writer.Write(");");
                             writer.WriteLine();
                             writer.Write("	");
                             writer.WriteLine();
                             writer.Write("				if (item == null)");
                             writer.WriteLine();
-                            writer.Write("					throw new ArgumentNullException(" + System.Convert.ToChar(34)); writer.Write( sWhereClause2 ); writer.Write( System.Convert.ToChar(34) + ", " + System.Convert.ToChar(34) + "Selection by " ); writer.Write( sWhereClause2 ); writer.Write( " did not return a result." + System.Convert.ToChar(34) + ");");
+                            writer.Write("					throw new ArgumentNullException(" + System.Convert.ToChar(34)); writer.Write( keyNames ); writer.Write( System.Convert.ToChar(34) + ", " + System.Convert.ToChar(34) + "Selection by " ); writer.Write( keyNames ); writer.Write( " did not return a result." + System.Convert.ToChar(34) + ");");
                             writer.WriteLine();
                             writer.Write("				else");
                             writer.WriteLine();

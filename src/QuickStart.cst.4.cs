@@ -227,13 +227,7 @@ namespace _CodeSmith
         	{
         		get
         		{
-        			// Wraps a fresh info object in a one-element array and takes element zero; the
-        			// result is just a new RuntimeCodeTemplateInfo on every read.
-        			return (new CodeSmith.Engine.ICodeTemplateInfo[]
-        			{
-        				(new RuntimeCodeTemplateInfo())
-        			}
-        			[0]);
+        			return new RuntimeCodeTemplateInfo();
         		}
         	}
         	
@@ -573,11 +567,7 @@ namespace _CodeSmith
         		{
         			// Returns a new RuntimeCodeTemplateInfo on each access; callers should not
         			// rely on getting the same instance twice.
-        			return (new CodeSmith.Engine.ICodeTemplateInfo[]
-        			{
-        				(new RuntimeCodeTemplateInfo())
-        			}
-        			[0]);
+        			return new RuntimeCodeTemplateInfo();
         		}
         	}
         	
@@ -893,11 +883,7 @@ namespace _CodeSmith
         		get
         		{
         			// A new info object is created per read, as in the other templates.
-        			return (new CodeSmith.Engine.ICodeTemplateInfo[]
-        			{
-        				(new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo())
-        			}
-        			[0]);
+        			return new QuickStart_cst.NUnitTests.TestEditableChildTemplate.TestEditableChildGenerated.TestCslaObjectDeleteTemplate.RuntimeCodeTemplateInfo();
         		}
         	}
         	

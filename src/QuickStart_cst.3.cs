@@ -204,7 +204,7 @@ namespace _CodeSmith
 							// The table name is PascalCased in the same way for the comment, the
 							// DAL type and the DataContext member. All three must match the names
 							// in the LINQ to SQL model or the generated code will not compile.
-							writer.Write(CodeSmith.Engine.StringUtil.ToPascalCase(global::System.Convert.ToString(base.Entity.Table.Name)));
+							writer.Write(CodeSmith.Engine.StringUtil.ToPascalCase(base.Entity.Table.Name));
 							writer.Write(" data for a single criteria");
 							writer.WriteLine();
 							// Builds a comma-separated list of the key property names in key
@@ -225,9 +225,9 @@ namespace _CodeSmith
 							   index++;
 							}
 							writer.Write("\t\t\t\tDAL.");
-							writer.Write(CodeSmith.Engine.StringUtil.ToPascalCase(global::System.Convert.ToString(base.Entity.Table.Name)));
+							writer.Write(CodeSmith.Engine.StringUtil.ToPascalCase(base.Entity.Table.Name));
 							writer.Write(" item = ctx.DataContext.");
-							writer.Write(CodeSmith.Engine.StringUtil.ToPascalCase(global::System.Convert.ToString(base.Entity.Table.Name)));
+							writer.Write(CodeSmith.Engine.StringUtil.ToPascalCase(base.Entity.Table.Name));
 							// The key names are passed positionally, so the order of KeyMembers
 							// must match the parameter order of the generated GetByKey.
 							writer.Write(".GetByKey(");
@@ -600,7 +600,7 @@ namespace _CodeSmith
 							writer.Write("\t\t\t");
 							writer.WriteLine();
 							writer.Write("\t\t\t// Delete ");
-							writer.Write(CodeSmith.Engine.StringUtil.ToPascalCase(global::System.Convert.ToString(base.Entity.Table.Name)));
+							writer.Write(CodeSmith.Engine.StringUtil.ToPascalCase(base.Entity.Table.Name));
 							writer.Write(" data based on specified criteria");
 							writer.WriteLine();
 							// Like pkNames in ChildUpdate, but each name is prefixed with
@@ -627,7 +627,7 @@ namespace _CodeSmith
 							writer.Write("\t\t\t{");
 							writer.WriteLine();
 							writer.Write("\t\t\t\tctx.DataContext.");
-							writer.Write(CodeSmith.Engine.StringUtil.ToPascalCase(global::System.Convert.ToString(base.Entity.Table.Name)));
+							writer.Write(CodeSmith.Engine.StringUtil.ToPascalCase(base.Entity.Table.Name));
 							// Arguments are positional, in KeyMembers order. They must line up
 							// with the generated Delete method's parameters.
 							writer.Write(".Delete(");

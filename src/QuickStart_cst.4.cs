@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.IO;
 
-using CodeSmith.Core.Collections;
 using CodeSmith.Engine;
 using CodeSmith.QuickStart;
 using CodeSmith.SchemaHelper;
@@ -317,7 +316,7 @@ namespace _CodeSmith
 						{
 							// The table name is Pascal-cased so it matches the generated DAL class
 							// and the data context table property used in the emitted code.
-							get { return StringUtil.ToPascalCase(((NamedObjectBase)Entity.Table).Name); }
+							get { return StringUtil.ToPascalCase(Entity.Table.Name); }
 						}
 
 						private void __RenderMethod1(TextWriter writer, Control control)
@@ -531,7 +530,7 @@ namespace _CodeSmith
 						{
 							// Same Pascal-cased table name as in fetch; it names both the DAL row
 							// class created and the context table the row is inserted into.
-							get { return StringUtil.ToPascalCase(((NamedObjectBase)Entity.Table).Name); }
+							get { return StringUtil.ToPascalCase(Entity.Table.Name); }
 						}
 
 						private void __RenderMethod1(TextWriter writer, Control control)
@@ -832,7 +831,7 @@ namespace _CodeSmith
 
 						private string TableName
 						{
-							get { return StringUtil.ToPascalCase(((NamedObjectBase)Entity.Table).Name); }
+							get { return StringUtil.ToPascalCase(Entity.Table.Name); }
 						}
 
 						/// <summary>

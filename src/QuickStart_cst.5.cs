@@ -172,8 +172,7 @@ writer.WriteLine();
 						}
 						GenerateParameters(this.SourceTable.NonPrimaryKeyColumns, 1, true, false);
 						writer.WriteLine();
-            var primaryKeyColumns = this.SourceTable.PrimaryKey.MemberColumns.AsIndexedEnumerable();
-            foreach (IndexedEnumerable<MemberColumnSchema>.EntryItem item in primaryKeyColumns)
+            foreach (IndexedEnumerable<MemberColumnSchema>.EntryItem item in this.SourceTable.PrimaryKey.MemberColumns.AsIndexedEnumerable())
             {
 								// item.IsLast stops the comma after the final key parameter. A key
 								// column is marked as output only when it is generated (Guid or

@@ -251,10 +251,9 @@ namespace _CodeSmith
                             writer.Write("        /// <summary>");
                             writer.WriteLine();
                             writer.Write("        /// Determines if a record exists in the ");
-                            // The table name comes from the entity's table through
-                            // NamedObjectBase.Name; it only feeds the XML doc text, not the
-                            // generated code.
-                            writer.Write(((CodeSmith.Core.Collections.NamedObjectBase)(base.Entity.Table)).Name);
+                            // The table name comes from the entity's table; it only feeds the XML
+                            // doc text, not the generated code.
+                            writer.Write(base.Entity.Table.Name);
                             writer.Write(" table in the database for the specified criteria. ");
                             writer.WriteLine();
                             writer.Write("        /// </summary>");

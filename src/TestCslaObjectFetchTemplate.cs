@@ -87,11 +87,10 @@ namespace _CodeSmith
 							// main template's file name. A name missing from every list falls
 							// through to the final else, which writes only a comment line. The
 							// test then compiles with an empty body and always passes.
-							string templateSwitch = MainTemplateName;
 							// Child objects are not fetched through a factory method of their own.
 							// For these kinds the test instead asserts that reflection finds no
 							// public method named "Get" plus the class name.
-							if (templateSwitch == "TestEditableChild.Generated.cst" || templateSwitch == "TestEditableChildList.Generated.cst" || templateSwitch == "TestReadOnlyChild.Generated.cst" || templateSwitch == "TestReadOnlyChildList.Generated.cst")
+							if (MainTemplateName == "TestEditableChild.Generated.cst" || MainTemplateName == "TestEditableChildList.Generated.cst" || MainTemplateName == "TestReadOnlyChild.Generated.cst" || MainTemplateName == "TestReadOnlyChildList.Generated.cst")
 							{
 								writer.Write("            //Fetch factory method should not exist for this object.");
 								writer.WriteLine();
@@ -109,7 +108,7 @@ namespace _CodeSmith
 								writer.Write(").GetMethod(" + System.Convert.ToChar(34) + "Get" + base.BusinessClassName + System.Convert.ToChar(34) + "));");
 								writer.WriteLine();
 							}
-							else if (templateSwitch == "TestDynamicRoot.Generated.cst" || templateSwitch == "TestDynamicRootList.Generated.cst" || templateSwitch == "TestEditableRoot.Generated.cst" || templateSwitch == "TestEditableRootList.Generated.cst" || templateSwitch == "TestReadOnlyRoot.Generated.cst" || templateSwitch == "TestReadOnlyRootList.Generated.cst" || templateSwitch == "TestSwitchable.Generated.cst")
+							else if (MainTemplateName == "TestDynamicRoot.Generated.cst" || MainTemplateName == "TestDynamicRootList.Generated.cst" || MainTemplateName == "TestEditableRoot.Generated.cst" || MainTemplateName == "TestEditableRootList.Generated.cst" || MainTemplateName == "TestReadOnlyRoot.Generated.cst" || MainTemplateName == "TestReadOnlyRootList.Generated.cst" || MainTemplateName == "TestSwitchable.Generated.cst")
 							{
 								// DataType is compared as a string, so only a key whose data type
 								// is reported exactly as "Int32" gets a real test. Any other key
@@ -159,7 +158,7 @@ namespace _CodeSmith
 									writer.WriteLine();
 								}
 							}
-							else if (templateSwitch == "TestNameValueList.Generated.cst")
+							else if (MainTemplateName == "TestNameValueList.Generated.cst")
 							{
 								writer.Write("            ");
 								writer.Write(base.BusinessClassName);
@@ -206,8 +205,7 @@ namespace _CodeSmith
 							// This copy matches the block above except for the flags (true, false)
 							// and the test name. The three synchronous copies must be kept in step
 							// by hand when a branch or a kind name changes.
-							string templateSwitch8 = MainTemplateName;
-							if (templateSwitch8 == "TestEditableChild.Generated.cst" || templateSwitch8 == "TestEditableChildList.Generated.cst" || templateSwitch8 == "TestReadOnlyChild.Generated.cst" || templateSwitch8 == "TestReadOnlyChildList.Generated.cst")
+							if (MainTemplateName == "TestEditableChild.Generated.cst" || MainTemplateName == "TestEditableChildList.Generated.cst" || MainTemplateName == "TestReadOnlyChild.Generated.cst" || MainTemplateName == "TestReadOnlyChildList.Generated.cst")
 							{
 								writer.Write("            //Fetch factory method should not exist for this object.");
 								writer.WriteLine();
@@ -219,7 +217,7 @@ namespace _CodeSmith
 								writer.Write(").GetMethod(" + System.Convert.ToChar(34) + "Get" + base.BusinessClassName + System.Convert.ToChar(34) + "));");
 								writer.WriteLine();
 							}
-							else if (templateSwitch8 == "TestDynamicRoot.Generated.cst" || templateSwitch8 == "TestDynamicRootList.Generated.cst" || templateSwitch8 == "TestEditableRoot.Generated.cst" || templateSwitch8 == "TestEditableRootList.Generated.cst" || templateSwitch8 == "TestReadOnlyRoot.Generated.cst" || templateSwitch8 == "TestReadOnlyRootList.Generated.cst" || templateSwitch8 == "TestSwitchable.Generated.cst")
+							else if (MainTemplateName == "TestDynamicRoot.Generated.cst" || MainTemplateName == "TestDynamicRootList.Generated.cst" || MainTemplateName == "TestEditableRoot.Generated.cst" || MainTemplateName == "TestEditableRootList.Generated.cst" || MainTemplateName == "TestReadOnlyRoot.Generated.cst" || MainTemplateName == "TestReadOnlyRootList.Generated.cst" || MainTemplateName == "TestSwitchable.Generated.cst")
 							{
 								if (base.Entity.PrimaryKey.KeyMember.DataType == "Int32")
 								{
@@ -255,7 +253,7 @@ namespace _CodeSmith
 									writer.WriteLine();
 								}
 							}
-							else if (templateSwitch8 == "TestNameValueList.Generated.cst")
+							else if (MainTemplateName == "TestNameValueList.Generated.cst")
 							{
 								writer.Write("            ");
 								writer.Write(base.BusinessClassName);
@@ -299,8 +297,7 @@ namespace _CodeSmith
 							writer.Write("        {");
 							writer.WriteLine();
 							// Same dispatch as above, with flags (false, true).
-							string templateSwitch16 = MainTemplateName;
-							if (templateSwitch16 == "TestEditableChild.Generated.cst" || templateSwitch16 == "TestEditableChildList.Generated.cst" || templateSwitch16 == "TestReadOnlyChild.Generated.cst" || templateSwitch16 == "TestReadOnlyChildList.Generated.cst")
+							if (MainTemplateName == "TestEditableChild.Generated.cst" || MainTemplateName == "TestEditableChildList.Generated.cst" || MainTemplateName == "TestReadOnlyChild.Generated.cst" || MainTemplateName == "TestReadOnlyChildList.Generated.cst")
 							{
 								writer.Write("            //Fetch factory method should not exist for this object.");
 								writer.WriteLine();
@@ -312,7 +309,7 @@ namespace _CodeSmith
 								writer.Write(").GetMethod(" + System.Convert.ToChar(34) + "Get" + base.BusinessClassName + System.Convert.ToChar(34) + "));");
 								writer.WriteLine();
 							}
-							else if (templateSwitch16 == "TestDynamicRoot.Generated.cst" || templateSwitch16 == "TestDynamicRootList.Generated.cst" || templateSwitch16 == "TestEditableRoot.Generated.cst" || templateSwitch16 == "TestEditableRootList.Generated.cst" || templateSwitch16 == "TestReadOnlyRoot.Generated.cst" || templateSwitch16 == "TestReadOnlyRootList.Generated.cst" || templateSwitch16 == "TestSwitchable.Generated.cst")
+							else if (MainTemplateName == "TestDynamicRoot.Generated.cst" || MainTemplateName == "TestDynamicRootList.Generated.cst" || MainTemplateName == "TestEditableRoot.Generated.cst" || MainTemplateName == "TestEditableRootList.Generated.cst" || MainTemplateName == "TestReadOnlyRoot.Generated.cst" || MainTemplateName == "TestReadOnlyRootList.Generated.cst" || MainTemplateName == "TestSwitchable.Generated.cst")
 							{
 								if (base.Entity.PrimaryKey.KeyMember.DataType == "Int32")
 								{
@@ -348,7 +345,7 @@ namespace _CodeSmith
 									writer.WriteLine();
 								}
 							}
-							else if (templateSwitch16 == "TestNameValueList.Generated.cst")
+							else if (MainTemplateName == "TestNameValueList.Generated.cst")
 							{
 								writer.Write("            ");
 								writer.Write(base.BusinessClassName);
@@ -395,8 +392,7 @@ namespace _CodeSmith
 							// Same dispatch again. The fetch here uses the single-argument
 							// overload, so the generated class must provide Get plus the class
 							// name taking only the key.
-							string templateSwitch24 = MainTemplateName;
-							if (templateSwitch24 == "TestEditableChild.Generated.cst" || templateSwitch24 == "TestEditableChildList.Generated.cst" || templateSwitch24 == "TestReadOnlyChild.Generated.cst" || templateSwitch24 == "TestReadOnlyChildList.Generated.cst")
+							if (MainTemplateName == "TestEditableChild.Generated.cst" || MainTemplateName == "TestEditableChildList.Generated.cst" || MainTemplateName == "TestReadOnlyChild.Generated.cst" || MainTemplateName == "TestReadOnlyChildList.Generated.cst")
 							{
 								writer.Write("            //Fetch factory method should not exist for this object.");
 								writer.WriteLine();
@@ -408,7 +404,7 @@ namespace _CodeSmith
 								writer.Write(").GetMethod(" + System.Convert.ToChar(34) + "Get" + base.BusinessClassName + System.Convert.ToChar(34) + "));");
 								writer.WriteLine();
 							}
-							else if (templateSwitch24 == "TestDynamicRoot.Generated.cst" || templateSwitch24 == "TestDynamicRootList.Generated.cst" || templateSwitch24 == "TestEditableRoot.Generated.cst" || templateSwitch24 == "TestEditableRootList.Generated.cst" || templateSwitch24 == "TestReadOnlyRoot.Generated.cst" || templateSwitch24 == "TestReadOnlyRootList.Generated.cst" || templateSwitch24 == "TestSwitchable.Generated.cst")
+							else if (MainTemplateName == "TestDynamicRoot.Generated.cst" || MainTemplateName == "TestDynamicRootList.Generated.cst" || MainTemplateName == "TestEditableRoot.Generated.cst" || MainTemplateName == "TestEditableRootList.Generated.cst" || MainTemplateName == "TestReadOnlyRoot.Generated.cst" || MainTemplateName == "TestReadOnlyRootList.Generated.cst" || MainTemplateName == "TestSwitchable.Generated.cst")
 							{
 								if (base.Entity.PrimaryKey.KeyMember.DataType == "Int32")
 								{
@@ -444,7 +440,7 @@ namespace _CodeSmith
 									writer.WriteLine();
 								}
 							}
-							else if (templateSwitch24 == "TestNameValueList.Generated.cst")
+							else if (MainTemplateName == "TestNameValueList.Generated.cst")
 							{
 							    writer.Write("            ");
 								writer.Write(base.BusinessClassName);
@@ -503,8 +499,7 @@ namespace _CodeSmith
 								writer.WriteLine();
 								writer.Write("        {");
 								writer.WriteLine();
-								string templateSwitch36 = MainTemplateName;
-								if (templateSwitch36 == "TestEditableChild.Generated.cst" || templateSwitch36 == "TestEditableChildList.Generated.cst" || templateSwitch36 == "TestReadOnlyChild.Generated.cst" || templateSwitch36 == "TestReadOnlyChildList.Generated.cst")
+								if (MainTemplateName == "TestEditableChild.Generated.cst" || MainTemplateName == "TestEditableChildList.Generated.cst" || MainTemplateName == "TestReadOnlyChild.Generated.cst" || MainTemplateName == "TestReadOnlyChildList.Generated.cst")
 								{
 									writer.Write("            //Fetch factory method should not exist for this object.");
 									writer.WriteLine();
@@ -520,7 +515,7 @@ namespace _CodeSmith
 									writer.Write(").GetMethod(" + System.Convert.ToChar(34) + "Get" + base.BusinessClassName + "Async" + System.Convert.ToChar(34) + "));");
 									writer.WriteLine();
 								}
-								else if (templateSwitch36 == "TestDynamicRoot.Generated.cst" || templateSwitch36 == "TestDynamicRootList.Generated.cst" || templateSwitch36 == "TestEditableRoot.Generated.cst" || templateSwitch36 == "TestEditableRootList.Generated.cst" || templateSwitch36 == "TestReadOnlyRoot.Generated.cst" || templateSwitch36 == "TestReadOnlyRootList.Generated.cst" || templateSwitch36 == "TestSwitchable.Generated.cst")
+								else if (MainTemplateName == "TestDynamicRoot.Generated.cst" || MainTemplateName == "TestDynamicRootList.Generated.cst" || MainTemplateName == "TestEditableRoot.Generated.cst" || MainTemplateName == "TestEditableRootList.Generated.cst" || MainTemplateName == "TestReadOnlyRoot.Generated.cst" || MainTemplateName == "TestReadOnlyRootList.Generated.cst" || MainTemplateName == "TestSwitchable.Generated.cst")
 								{
 									if (base.Entity.PrimaryKey.KeyMember.DataType == "Int32")
 									{
@@ -562,7 +557,7 @@ namespace _CodeSmith
 										writer.WriteLine();
 									}
 								}
-								else if (templateSwitch36 == "TestNameValueList.Generated.cst")
+								else if (MainTemplateName == "TestNameValueList.Generated.cst")
 								{
                                     // The name-value list branch comments out each emitted line
                                     // with "//" instead of a block comment. Every line written in
@@ -616,8 +611,7 @@ namespace _CodeSmith
 								writer.WriteLine();
 								// Same dispatch as the first asynchronous test, with flags (true,
 								// false) and the same block-comment wrapping.
-								string templateSwitch48 = MainTemplateName;
-								if (templateSwitch48 == "TestEditableChild.Generated.cst" || templateSwitch48 == "TestEditableChildList.Generated.cst" || templateSwitch48 == "TestReadOnlyChild.Generated.cst" || templateSwitch48 == "TestReadOnlyChildList.Generated.cst")
+								if (MainTemplateName == "TestEditableChild.Generated.cst" || MainTemplateName == "TestEditableChildList.Generated.cst" || MainTemplateName == "TestReadOnlyChild.Generated.cst" || MainTemplateName == "TestReadOnlyChildList.Generated.cst")
 								{
 									writer.Write("            //Fetch factory method should not exist for this object.");
 									writer.WriteLine();
@@ -629,7 +623,7 @@ namespace _CodeSmith
 									writer.Write(").GetMethod(" + System.Convert.ToChar(34) + "Get" + base.BusinessClassName + "Async" + System.Convert.ToChar(34) + "));");
 									writer.WriteLine();
 								}
-								else if (templateSwitch48 == "TestDynamicRoot.Generated.cst" || templateSwitch48 == "TestDynamicRootList.Generated.cst" || templateSwitch48 == "TestEditableRoot.Generated.cst" || templateSwitch48 == "TestEditableRootList.Generated.cst" || templateSwitch48 == "TestReadOnlyRoot.Generated.cst" || templateSwitch48 == "TestReadOnlyRootList.Generated.cst" || templateSwitch48 == "TestSwitchable.Generated.cst")
+								else if (MainTemplateName == "TestDynamicRoot.Generated.cst" || MainTemplateName == "TestDynamicRootList.Generated.cst" || MainTemplateName == "TestEditableRoot.Generated.cst" || MainTemplateName == "TestEditableRootList.Generated.cst" || MainTemplateName == "TestReadOnlyRoot.Generated.cst" || MainTemplateName == "TestReadOnlyRootList.Generated.cst" || MainTemplateName == "TestSwitchable.Generated.cst")
 								{
 									if (base.Entity.PrimaryKey.KeyMember.DataType == "Int32")
 									{
@@ -669,7 +663,7 @@ namespace _CodeSmith
 										writer.WriteLine();
 									}
 								}
-								else if (templateSwitch48 == "TestNameValueList.Generated.cst")
+								else if (MainTemplateName == "TestNameValueList.Generated.cst")
 								{
                                     writer.Write("            //");
                                     writer.Write(base.BusinessClassName);
@@ -714,8 +708,7 @@ namespace _CodeSmith
 								writer.Write("        {");
 								writer.WriteLine();
 								// Same dispatch, with flags (false, true).
-								string templateSwitch60 = MainTemplateName;
-								if (templateSwitch60 == "TestEditableChild.Generated.cst" || templateSwitch60 == "TestEditableChildList.Generated.cst" || templateSwitch60 == "TestReadOnlyChild.Generated.cst" || templateSwitch60 == "TestReadOnlyChildList.Generated.cst")
+								if (MainTemplateName == "TestEditableChild.Generated.cst" || MainTemplateName == "TestEditableChildList.Generated.cst" || MainTemplateName == "TestReadOnlyChild.Generated.cst" || MainTemplateName == "TestReadOnlyChildList.Generated.cst")
 								{
 									writer.Write("            //Fetch factory method should not exist for this object.");
 									writer.WriteLine();
@@ -727,7 +720,7 @@ namespace _CodeSmith
 									writer.Write(").GetMethod(" + System.Convert.ToChar(34) + "Get" + base.BusinessClassName + "Async" + System.Convert.ToChar(34) + "));");
 									writer.WriteLine();
 								}
-								else if (templateSwitch60 == "TestDynamicRoot.Generated.cst" || templateSwitch60 == "TestDynamicRootList.Generated.cst" || templateSwitch60 == "TestEditableRoot.Generated.cst" || templateSwitch60 == "TestEditableRootList.Generated.cst" || templateSwitch60 == "TestReadOnlyRoot.Generated.cst" || templateSwitch60 == "TestReadOnlyRootList.Generated.cst" || templateSwitch60 == "TestSwitchable.Generated.cst")
+								else if (MainTemplateName == "TestDynamicRoot.Generated.cst" || MainTemplateName == "TestDynamicRootList.Generated.cst" || MainTemplateName == "TestEditableRoot.Generated.cst" || MainTemplateName == "TestEditableRootList.Generated.cst" || MainTemplateName == "TestReadOnlyRoot.Generated.cst" || MainTemplateName == "TestReadOnlyRootList.Generated.cst" || MainTemplateName == "TestSwitchable.Generated.cst")
 								{
 									if (base.Entity.PrimaryKey.KeyMember.DataType == "Int32")
 									{
@@ -767,7 +760,7 @@ namespace _CodeSmith
 										writer.WriteLine();
 									}
 								}
-								else if (templateSwitch60 == "TestNameValueList.Generated.cst")
+								else if (MainTemplateName == "TestNameValueList.Generated.cst")
 								{
                                     writer.Write("            //");
                                     writer.Write(base.BusinessClassName);
@@ -813,8 +806,7 @@ namespace _CodeSmith
 								writer.WriteLine();
 								// Same dispatch. The fetch here is the single-argument
 								// asynchronous overload.
-								string templateSwitch71 = MainTemplateName;
-								if (templateSwitch71 == "TestEditableChild.Generated.cst" || templateSwitch71 == "TestEditableChildList.Generated.cst" || templateSwitch71 == "TestReadOnlyChild.Generated.cst" || templateSwitch71 == "TestReadOnlyChildList.Generated.cst")
+								if (MainTemplateName == "TestEditableChild.Generated.cst" || MainTemplateName == "TestEditableChildList.Generated.cst" || MainTemplateName == "TestReadOnlyChild.Generated.cst" || MainTemplateName == "TestReadOnlyChildList.Generated.cst")
 								{
 									writer.Write("            //Fetch factory method should not exist for this object.");
 									writer.WriteLine();
@@ -826,7 +818,7 @@ namespace _CodeSmith
 									writer.Write(").GetMethod(" + System.Convert.ToChar(34) + "Get" + base.BusinessClassName + "Async" + System.Convert.ToChar(34) + "));");
 									writer.WriteLine();
 								}
-								else if (templateSwitch71 == "TestDynamicRoot.Generated.cst" || templateSwitch71 == "TestDynamicRootList.Generated.cst" || templateSwitch71 == "TestEditableRoot.Generated.cst" || templateSwitch71 == "TestEditableRootList.Generated.cst" || templateSwitch71 == "TestReadOnlyRoot.Generated.cst" || templateSwitch71 == "TestReadOnlyRootList.Generated.cst" || templateSwitch71 == "TestSwitchable.Generated.cst")
+								else if (MainTemplateName == "TestDynamicRoot.Generated.cst" || MainTemplateName == "TestDynamicRootList.Generated.cst" || MainTemplateName == "TestEditableRoot.Generated.cst" || MainTemplateName == "TestEditableRootList.Generated.cst" || MainTemplateName == "TestReadOnlyRoot.Generated.cst" || MainTemplateName == "TestReadOnlyRootList.Generated.cst" || MainTemplateName == "TestSwitchable.Generated.cst")
 								{
 									if (base.Entity.PrimaryKey.KeyMember.DataType == "Int32")
 									{
@@ -866,7 +858,7 @@ namespace _CodeSmith
 										writer.WriteLine();
 									}
 								}
-								else if (templateSwitch71 == "TestNameValueList.Generated.cst")
+								else if (MainTemplateName == "TestNameValueList.Generated.cst")
 								{
                                     writer.Write("            //");
                                     writer.Write(base.BusinessClassName);

@@ -157,7 +157,7 @@ namespace _CodeSmith {
                                         // so the generated assertion reads e.g.
                                         // Assert.AreEqual(testObject.Id, idToUse).
                                         writer.Write("            Assert.AreEqual(testObject.");
-                                        writer.Write((object)base.Entity.PrimaryKey.KeyMember);
+                                        writer.Write(base.Entity.PrimaryKey.KeyMember);
                                         writer.WriteLine(", idToUse);");
                                         if (isAsync)
                                             writer.WriteLine("            */");
