@@ -174,7 +174,7 @@ public static class Host
         }
     }
 
-    /// <summary>The storage size of a fixed-size type; types with a length take it from the file.</summary>
+    /// <summary>Size when the file gives none: the storage size of the types below; 0 for any other, e.g. date or decimal.</summary>
     private static int DefaultSize(string nativeType)
     {
         switch (nativeType)

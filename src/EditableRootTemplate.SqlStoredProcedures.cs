@@ -23,8 +23,8 @@ namespace _CodeSmith
                     /// </summary>
                     private void cn_InfoMessage(object sender, SqlInfoMessageEventArgs e)
                     {
-                        // Trace.WriteLine only emits because TRACE is defined at the top of this
-                        // file.
+                        // Trace.WriteLine emits only when TRACE is defined; the #define above and
+                        // the SDK project's default constants both define it.
                         Trace.WriteLine(e.Message);
                     }
 

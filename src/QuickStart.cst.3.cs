@@ -22,7 +22,7 @@ namespace _CodeSmith
                     #region TestCslaObjectFetch
                     
                     /// <summary>
-                    /// Generates synchronous Fetch tests for NUnit.
+                    /// Generates NUnit Fetch tests: synchronous, and async if IncludeSilverlightSupport.
                     /// </summary>
                     public partial class TestCslaObjectFetchTemplate : CodeSmith.QuickStart.TestCodeTemplate
                     {
@@ -173,7 +173,7 @@ namespace _CodeSmith
                             }
                             
                             /// <summary>
-                            /// Gets the output file extension.
+                            /// Gets the template output type.
                             /// </summary>
                             public CodeSmith.Engine.CodeTemplateOutputType OutputType
                             {
@@ -382,7 +382,7 @@ namespace _CodeSmith
                             }
                             
                             /// <summary>
-                            /// Gets the output file extension.
+                            /// Gets the template output type.
                             /// </summary>
                             public CodeSmith.Engine.CodeTemplateOutputType OutputType
                             {
@@ -770,7 +770,7 @@ namespace _CodeSmith
                             }
                             
                             /// <summary>
-                            /// Gets the output file extension.
+                            /// Gets the template output type.
                             /// </summary>
                             public CodeSmith.Engine.CodeTemplateOutputType OutputType
                             {

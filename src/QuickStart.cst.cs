@@ -112,9 +112,9 @@ namespace _CodeSmith {
                     files[67] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp\\Common\\AuthorizationRules.cst";
                     files[68] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp\\BusinessLayer\\Internal\\EditableChildList.cst";
                     files[69] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp\\Common\\ListDataPortalPartialMethods.cst";
-                    // This entry comes from the shared Common folder, one level above the language
-                    // folder. It is the only template path here that does not pass through the
-                    // CSharp folder.
+                    // The entry at 88 comes from the shared Common folder, one level above the
+                    // language folder. It is the only template path here that does not pass
+                    // through the CSharp folder.
                     files[70] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp\\BusinessLayer\\Internal\\DynamicListBase.DataAccess.ParameterizedSQL.cst";
                     files[71] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp\\BusinessLayer\\NameValueList.cst";
                     files[72] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp\\Common\\ChildUpdate.StoredProcedures.cst";
@@ -233,9 +233,9 @@ namespace _CodeSmith {
                     files[179] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp\\BusinessLayer\\Internal\\SwitchableObject.DataAccess.cst";
                     files[180] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp\\WebLayer\\Internal\\Default.aspx.designer.cs.cst";
                     files[181] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp\\BusinessLayer\\Internal\\DynamicListBase.cst";
-                    // ADOHelper.cst appears twice, once under BusinessLayer\Internal here and once
-                    // under DataAccessLayer\Internal at 149. These are two different files, so
-                    // both entries stay.
+                    // ADOHelper.cst appears twice, once under BusinessLayer\Internal at 200 and
+                    // once under DataAccessLayer\Internal at 149. These are two different files,
+                    // so both entries stay.
                     files[182] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp\\BusinessLayer\\Internal\\DynamicRootList.DataAccess.cst";
                     files[183] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp\\BusinessLayer\\Internal\\SwitchableObject.DataAccess.ParameterizedSQL.cst";
                     files[184] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp\\BusinessLayer\\Internal\\EditableChildList.DataAccess.LinqToSQL.cst";
@@ -251,7 +251,7 @@ namespace _CodeSmith {
                     files[194] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp\\NUnitTests\\Internal\\TestEditableRootList.cst";
                     files[195] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp\\Common\\ValidationRules.cst";
                     files[196] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp\\BusinessLayer\\Internal\\DynamicListBase.Generated.cst";
-                    // From here to the end, the entries are compiled assemblies rather than
+                    // From 215 to the end, the entries are compiled assemblies rather than
                     // templates. Rebuilding one of these libraries also counts as a change that
                     // forces a rebuild.
                     files[197] = "D:\\360data\\重要数据\\我的文档\\CodeSmith Generator\\Samples\\v6.0\\Templates\\Frameworks\\Csla\\CSharp\\BusinessLayer\\Internal\\DynamicRootList.Generated.cst";

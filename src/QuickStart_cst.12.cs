@@ -332,7 +332,7 @@ namespace _CodeSmith
 
 						/// <summary>
 						/// Matches RuntimeCodeTemplateInfo.GetHashCode below. All instances hash
-						/// alike, since Equals is not overridden here.
+						/// alike, since this returns a constant.
 						/// </summary>
 						public override int GetHashCode()
 						{

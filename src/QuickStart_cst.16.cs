@@ -285,9 +285,9 @@ namespace _CodeSmith
                             Controls.Add(new DelegateControl(delegate(System.IO.TextWriter writer, Control control)
                                     {
 
-                        // Every emitted line has a fixed eight-space indent, and the test methods
-                        // are written at twelve spaces. The output is meant to be pasted inside a
-                        // class body that the main template generates.
+                        // Region, attribute and method lines have a fixed eight-space indent, and
+                        // method body lines are at twelve spaces. The output is meant to be pasted
+                        // inside a class body that the main template generates.
                         writer.Write("        #region Synchronous Insert ");
                         // The class name is read from the base template at render time, not when
                         // the control is created. A change made before rendering is therefore

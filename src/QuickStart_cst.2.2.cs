@@ -103,7 +103,7 @@ namespace _CodeSmith
     		    /// <summary>
     			/// Name of the file where the CodeTemplate is located.
     			/// </summary>
-    			/// <value name="DirectoryName">The template file name.</value>
+    			/// <value name="FileName">The template file name.</value>
     			public string FileName
     			{
     				get

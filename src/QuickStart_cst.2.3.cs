@@ -43,8 +43,8 @@ public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplat
                     
                     #region Properties
                     /// <summary>
-                    /// Hidden from the property grid, so only MainTemplateName is shown for
-                    /// editing.
+                    /// Hidden from the property grid; MainTemplateName and the inherited
+                    /// properties stay shown for editing.
                     /// </summary>
                     [Browsable( false)]
                     public override CodeSmith.Engine.ICodeTemplateInfo CodeTemplateInfo
@@ -210,8 +210,8 @@ public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplat
                     }
                     
                     /// <summary>
-                    /// Left empty, so no property gets a default value and MainTemplateName starts
-                    /// null.
+                    /// Left empty, so MainTemplateName starts null; inherited properties keep
+                    /// their initializers, such as Location "." and IsCSLA40 true.
                     /// </summary>
                     protected override void SetPropertyDefaults()
                     {

@@ -92,7 +92,7 @@ namespace _CodeSmith
 							}
 							
 							/// <summary>
-							/// The file dependencies registered with CodeSmith for this CodeSmith template</summary>
+							/// The assembly dependencies registered with CodeSmith for this CodeSmith template</summary>
 							public string[] AssemblyDependencies
 							{
 								get
@@ -507,7 +507,7 @@ namespace _CodeSmith
 							}
 							
 							/// <summary>
-							/// The file dependencies registered with CodeSmith for this CodeSmith template</summary>
+							/// The assembly dependencies registered with CodeSmith for this CodeSmith template</summary>
 							public string[] AssemblyDependencies
 							{
 								get
@@ -813,7 +813,7 @@ namespace _CodeSmith
 							}
 							
 							/// <summary>
-							/// The file dependencies registered with CodeSmith for this CodeSmith template</summary>
+							/// The assembly dependencies registered with CodeSmith for this CodeSmith template</summary>
 							public string[] AssemblyDependencies
 							{
 								get
@@ -872,8 +872,8 @@ namespace _CodeSmith
 					}
 					
 					/// <summary>
-					/// Registers __RenderMethod1 as the single render control. Rendering fails if
-					/// no method by that name exists on this partial class.
+					/// Registers __RenderMethod1 as the single render control. The code does not
+					/// compile unless a method by that name exists on this partial class.
 					/// </summary>
 					protected override void CreateChildControls()
 					{

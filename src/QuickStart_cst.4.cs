@@ -630,9 +630,9 @@ namespace _CodeSmith
 									foreach (Member member in Entity.PrimaryKey.KeyMembers)
 									{
 										// Only identity members are handled after submit;
-										// non-identity keys were already loaded in the pre-submit
-										// loop, so letting them through would emit a second load
-										// for the same property.
+										// non-identity keys were copied from this object onto the
+										// row in the pre-submit loop, so the row has no new value
+										// for them to load back.
 										if (!member.IsIdentity)
 											continue;
 

@@ -55,9 +55,9 @@ namespace _CodeSmith
 					/// <param name="control">The control that called this.</param>
 					private void __RenderMethod1(TextWriter writer, global::CodeSmith.Engine.Control control)
 					{
-						// Every generated statement keys its WHERE clause on the primary key, so a
-						// table without one cannot be handled at all; generation stops here with
-						// an ApplicationException before any output is written.
+						// The update, delete and row-version lookups key their WHERE clause on the
+						// primary key (only the select searches all columns), so a table without one
+						// is refused with an ApplicationException before any output is written.
 						if (!this.SourceTable.HasPrimaryKey)
 						{
 							throw new ApplicationException("SourceTable does not contain a primary key.");

@@ -27,8 +27,8 @@ namespace _CodeSmith {
     /// <summary>
     /// Writes one SQL Server script for SourceTable: drops of the four procedures, then insert,
     /// update, delete and select procedures, each in its own transaction guarded by the #tmpErrors
-    /// table. The order of the sections matters because every section ends by dropping #tmpErrors
-    /// and the next one recreates it.
+    /// table. Each section drops any leftover #tmpErrors itself before creating it, so no section
+    /// relies on the one before it having cleaned up.
     /// </summary>
     private void __RenderMethod1(System.IO.TextWriter writer, CodeSmith.Engine.Control control) {
             // Verify that we have a primary key.
@@ -246,8 +246,8 @@ namespace _CodeSmith {
             }
 
 
-            // Without a generated key every column, key included, is an input parameter and is
-            // inserted as given.
+            // Without a generated key each column but the row version, key included, is an
+            // input parameter; identity and row-version columns are left out of the INSERT.
             this.GenerateParameters(this.SourceTable.Columns, 1, false);
             writer.WriteLine();
             writer.Write( @"AS");
@@ -395,8 +395,8 @@ namespace _CodeSmith {
             }
 
 
-            // The update takes every column; the last flag passed here differs from the insert
-            // call and changes how the parameters are rendered.
+            // The update takes every column but the row version, declared above, and identity
+            // columns outside the key, which the last flag (keysAndUpdatesOnly) leaves out.
             this.GenerateParameters(this.SourceTable.Columns, 1, false, false, false, true);
             writer.WriteLine();
             writer.Write( @"AS");

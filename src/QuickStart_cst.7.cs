@@ -237,10 +237,10 @@ namespace _CodeSmith
                             {
                                 get
                                 {
-                                    // The template file comes first, then the assemblies; the host
-                                    // reads this list to know which files trigger regeneration, so
-                                    // every path here must match a real file on the generating
-                                    // machine.
+                                    // The template file comes first, then the assemblies. Nothing
+                                    // reads this list (the host reads none of the info), so the
+                                    // paths, from the machine the template was compiled on, are
+                                    // never checked.
                                     List<string> list = new List<string>();
                                     list.Add(@"D:\360data\重要数据\我的文档\CodeSmith Generator\Samples\v6.0\Templates\Frameworks\Csla\CSharp\Common\ChildInsert.ParameterizedSQL.cst");
                                     list.Add(@"E:\Tools\Generator-60\AddIns\SchemaExplorer.dll");
@@ -284,9 +284,9 @@ namespace _CodeSmith
 
                             public override int GetHashCode()
                             {
-                                // Fixed value, equal to the one the template's own info class
-                                // returns, so the host sees template and metadata as one identity;
-                                // change both together or neither.
+                                // Fixed value of this info class; the ChildInsert template has
+                                // no GetHashCode override, the number appears nowhere else, and
+                                // nothing compares it.
                                 return 42999611;
                             }
                         }

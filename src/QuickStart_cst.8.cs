@@ -4,16 +4,16 @@ namespace _CodeSmith {
             public partial class SwitchableObjectTemplate : CodeSmith.QuickStart.EntityCodeTemplate {
                 public partial class SqlStoredProcedures : CodeSmith.QuickStart.DataCodeTemplate {
                     /// <summary>
-                    /// Forwards informational messages raised by the SQL connection, such as PRINT
-                    /// output and low-severity errors, to the trace output so they appear during
-                    /// generation without failing it.
+                    /// Would write informational messages from a SQL connection, such as PRINT
+                    /// output and low-severity errors, to the trace output; nothing here subscribes
+                    /// it to a connection's InfoMessage event, so it is never called.
                     /// </summary>
                     private void cn_InfoMessage(object sender, System.Data.SqlClient.SqlInfoMessageEventArgs e) {
                         System.Diagnostics.Trace.WriteLine(e.Message);
                     }
                     /// <summary>
-                    /// Collects the names of procedures dropped while rendering, kept per template
-                    /// instance.
+                    /// Empty lists, one pair per template instance; nothing adds to or reads them,
+                    /// since this class renders through its twin.
                     /// </summary>
                     private CodeSmith.CustomProperties.StringCollection _droppedProcedureNames = new CodeSmith.CustomProperties.StringCollection();
                     private CodeSmith.CustomProperties.StringCollection _generatedProcedureNames = new CodeSmith.CustomProperties.StringCollection();

@@ -498,9 +498,9 @@ namespace _CodeSmith
                         writer.WriteLine();
                     }
 
-                    // The update procedure takes every column as a parameter. The row-version
-                    // parameter, if there is one, comes first for the same comma reason as in the
-                    // insert.
+                    // The update procedure takes every column but identity columns outside the
+                    // key as a parameter. The row-version parameter, if there is one, comes first
+                    // for the same comma reason as in the insert.
                     GenerateParameters(SourceTable.Columns, 1, false, false, false, true);
 
                     writer.WriteLine();

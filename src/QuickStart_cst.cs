@@ -606,8 +606,8 @@ namespace _CodeSmith
                                     writer.WriteLine();
                                 }
                                 // A blank line is written after each association group even when
-                                // the group is empty, so an entity with no associations still gets
-                                // three empty lines before "return false".
+                                // the group is empty; with the one after the base check, an entity
+                                // with no associations gets four empty lines before "return false".
                                 writer.WriteLine();
                                 // Many-to-one parents are checked after one-to-zero-or-one
                                 // children; the order only affects which dirty child

@@ -17,17 +17,17 @@ namespace _CodeSmith
                     private void __RenderMethod1(TextWriter writer, Control control)
                     {
                         // Checked before anything is written, so a keyless table produces no
-                        // partial script. Every generated WHERE clause below filters on the
-                        // primary key columns.
+                        // partial script. The insert, update and delete WHERE clauses match on
+                        // the primary key columns; the select filters on every column.
                         if (!SourceTable.HasPrimaryKey)
                         {
                             throw new ApplicationException("SourceTable does not contain a primary key.");
                         }
 
-                        // The four drop statements come before any CREATE PROCEDURE, so each
-                        // create batch later in the script never meets an existing procedure of
-                        // the same name. The drops use the short names; the create and print lines
-                        // use the full names.
+                        // The four drop statements come before any CREATE PROCEDURE; each keeps
+                        // a procedure marked CustomProcedure = '1', which the guard before its
+                        // CREATE then reports. The drops use the short names; the create and print
+                        // lines use the full names.
                         Response.WriteLine("--region Drop Existing Procedures");
                         Response.WriteLine("");
                         GenerateDropStatement(GetInsertStoredProcedureShortName());
@@ -89,9 +89,9 @@ namespace _CodeSmith
                         writer.WriteLine("GO");
                         writer.WriteLine();
 
-                        // Keys that are GUIDs or identities are produced inside the procedure and
-                        // handed back through parameters. Any other key must be supplied by the
-                        // caller, which is what the else branch does.
+                        // With any GUID or identity key, identity and non-foreign-key GUID keys
+                        // are produced inside the procedure; other keys, foreign-key GUIDs too,
+                        // come from the caller. Without one, the else branch takes every key.
                         if (HasGuidOrIdentityColumn(SourceTable.PrimaryKey))
                         {
                             writer.Write("CREATE PROCEDURE ");
@@ -138,8 +138,8 @@ namespace _CodeSmith
                             {
                                 // Identity columns are left out of the INSERT column list because
                                 // SQL Server rejects explicit values for them without
-                                // IDENTITY_INSERT. GUID keys stay in because NEWID() has just
-                                // filled their parameter.
+                                // IDENTITY_INSERT. GUID keys stay in, filled by NEWID() above or,
+                                // for a foreign-key GUID, by the caller.
                                 if (column.DataType == DbType.Guid || !IsIdentityColumn(column))
                                 {
                                     writer.Write("    [");

@@ -110,10 +110,10 @@ namespace _CodeSmith
 							}
 							else if (MainTemplateName == "TestDynamicRoot.Generated.cst" || MainTemplateName == "TestDynamicRootList.Generated.cst" || MainTemplateName == "TestEditableRoot.Generated.cst" || MainTemplateName == "TestEditableRootList.Generated.cst" || MainTemplateName == "TestReadOnlyRoot.Generated.cst" || MainTemplateName == "TestReadOnlyRootList.Generated.cst" || MainTemplateName == "TestSwitchable.Generated.cst")
 							{
-								// DataType is compared as a string, so only a key whose data type
-								// is reported exactly as "Int32" gets a real test. Any other key
-								// type, including composite or string keys, gets only an
-								// explanatory comment and an empty test body.
+								// DataType is compared as a string, and only for the first key
+								// member, so a key whose first column is reported exactly as
+								// "Int32" (composite or not) gets a real test. Any other key gets
+								// only an explanatory comment and an empty test body.
 								if (base.Entity.PrimaryKey.KeyMember.DataType == "Int32")
 								{
 									// The generated test assumes a row with key 1 already exists
@@ -203,7 +203,7 @@ namespace _CodeSmith
 							writer.Write("        {");
 							writer.WriteLine();
 							// This copy matches the block above except for the flags (true, false)
-							// and the test name. The three synchronous copies must be kept in step
+							// and the test name. The four synchronous copies must be kept in step
 							// by hand when a branch or a kind name changes.
 							if (MainTemplateName == "TestEditableChild.Generated.cst" || MainTemplateName == "TestEditableChildList.Generated.cst" || MainTemplateName == "TestReadOnlyChild.Generated.cst" || MainTemplateName == "TestReadOnlyChildList.Generated.cst")
 							{

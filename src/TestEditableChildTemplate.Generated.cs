@@ -19,7 +19,7 @@ namespace _CodeSmith
                             writer.WriteLine("        #region Synchronous Fetch " + BusinessClassName + " Tests");
                             writer.WriteLine("        ");
 
-                            // RenderFetchTest writes only the description and the closing summary
+                            // RenderFetchTest writes the whole test after the opening summary
                             // tag, so each call must be preceded by this opening tag or the
                             // emitted doc comment is malformed.
                             writer.WriteLine("        /// <summary>");
@@ -179,9 +179,9 @@ namespace _CodeSmith
                                     break;
                                 case "TestNameValueList.Generated.cst":
                                 {
-                                    // Name-value list tests are disabled with a line-comment
-                                    // prefix instead of a block comment, so every emitted line
-                                    // must go through this prefix.
+                                    // Async name-value list tests are disabled with a
+                                    // line-comment prefix instead of a block comment, so every
+                                    // emitted line must go through this prefix.
                                     string prefix = isAsync ? "            //" : "            ";
                                     string getAllCall = isAsync ? ".GetAllA();" : ".GetAll();";
                                     writer.WriteLine(prefix + BusinessClassName + " testObject = " + BusinessClassName + getAllCall);

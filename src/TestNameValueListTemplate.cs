@@ -143,10 +143,10 @@ namespace _CodeSmith
                                         // any other key type gets a comment instead.
                                         if (Entity.PrimaryKey.KeyMember.DataType == "Int32")
                                         {
-                                            // Async tests are wrapped in a block comment, so they
-                                            // compile but never run; the opening and closing
-                                            // markers must stay paired under the same isAsync
-                                            // check.
+                                            // An async test's body is wrapped in a block comment,
+                                            // so the method compiles and runs with an empty body;
+                                            // the opening and closing markers must stay paired
+                                            // under the same isAsync check.
                                             if (isAsync)
                                                 writer.WriteLine("            /*");
                                             writer.WriteLine("            int idToUse = 1;");

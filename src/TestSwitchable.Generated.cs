@@ -133,8 +133,8 @@ namespace _CodeSmith
                                     writer.WriteLine("            //Fetch factory method should not exist for this object.");
                                     writer.WriteLine("            Console.WriteLine(\"Ensuring create method is not available on this object\");");
                                     // Child objects are fetched through their parent, so the test
-                                    // checks by reflection that no public static Get method
-                                    // exists; GetMethod returns null when no such method is found.
+                                    // checks by reflection that no public Get method, static or
+                                    // instance, exists; GetMethod returns null when none is found.
                                     writer.WriteLine("            Assert.IsNull(typeof (" + BusinessClassName + ").GetMethod(\"Get" + BusinessClassName + asyncSuffix + "\"));");
                                     break;
                                 case "TestDynamicRoot.Generated.cst":
