@@ -9,18 +9,13 @@ namespace _CodeSmith {
 	using SchemaHelper.CSharpExtensions;
 	using CodeSmith.CustomProperties;
 	using QuickStart.Generation;
-	using SchemaHelper.CSharpExtensions;
-	using CodeSmith.QuickStart;
 	using CodeSmith.QuickStart.NUnitTests;
 
 	
-	using CodeSmith.CustomProperties;
-	using SchemaHelper.CSharpExtensions;
 	using CodeSmith.SchemaHelper;
 	using SchemaHelper.Extensions;
 
 	
-	using CodeSmith.SchemaHelper;
 	public partial class QuickStart_cst : CodeSmith.QuickStart.QuickStartCodeTemplate {
 		
 		public partial class NUnitTests : CodeSmith.QuickStart.EntityMasterCodeTemplate {
