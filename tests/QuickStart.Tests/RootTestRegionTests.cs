@@ -22,10 +22,10 @@ public class RootTestRegionTests
             new[] { "ReadOnlyRoot", All, "Fetch" },
             new[] { "ReadOnlyRootList", All, All },
         };
-        foreach (string[] f in families)
+        foreach (string[] family in families)
             for (int sibling = 1; sibling <= 2; sibling++)
-                foreach (string region in f[sibling].Split(' '))
-                    yield return new object[] { f[0], "NUnitTests.Test" + f[0] + "Template.Test" + f[0] + (sibling == 2 ? "Generated" : "") + ".TestCslaObject" + region + "Template", region };
+                foreach (string region in family[sibling].Split(' '))
+                    yield return new object[] { family[0], "NUnitTests.Test" + family[0] + "Template.Test" + family[0] + (sibling == 2 ? "Generated" : "") + ".TestCslaObject" + region + "Template", region };
     }
 
     [Theory]
